@@ -233,7 +233,7 @@ namespace ObroTia
             return s;
         }
 
-        private byte[] krypto(byte[] b)
+        private static byte[] krypto(byte[] b)
         {
             int l = b.Length;
             byte[] tmpB = new byte[l];

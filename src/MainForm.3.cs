@@ -2,8 +2,6 @@ using ObroTia.Properties;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
-using SAN;
-using SAN.General;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,8 +11,6 @@ using System.Linq;
 using System.Media;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using ObroTia.Auslastung;
-using ObroTia.ZYWstat;
 
 namespace ObroTia
 {

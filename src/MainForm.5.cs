@@ -132,7 +132,7 @@ namespace ObroTia
                 EAid = ea.id;
                 //id an den server schicken eigene id an den server schicken s°id°x
                 string sendString = tcpIPconnectionID + "°20°";
-                this.sendstring(sendString);
+                sendstring(sendString);
             }
         }
 
@@ -183,7 +183,7 @@ namespace ObroTia
                 Transport = new Transportanforderung();
 
                 string sendString = tcpIPconnectionID + "°53°" + V.id.ToString(); //Transportanforderung Status senden sx id°53°Patid
-                this.sendstring(sendString);
+                sendstring(sendString);
 
                 Transport.ShowDialog();
             }
@@ -193,7 +193,7 @@ namespace ObroTia
                 Trapoinfo.Tid = V.Tid;
 
                 string sendString = tcpIPconnectionID + "°69°" + V.id.ToString(); //Transportanforderung Status senden sx id°69°Patid
-                this.sendstring(sendString);
+                sendstring(sendString);
   
                 Trapoinfo.ShowDialog();
             }

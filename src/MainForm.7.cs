@@ -580,6 +580,10 @@ namespace ObroTia
         #region Kräftemanagement
         public void PersonalListe(Personal person)
         {
+            // Eine Einsatzkraft, die schon in der Liste steht, wird ersetzt, eine neue angehängt.
+            int i = SANobjects.einsatzkräfte.FindIndex(x => x.id == person.id);
+            if (i == -1) SANobjects.einsatzkräfte.Add(person);
+            else SANobjects.einsatzkräfte[i] = person;
         }
         #endregion
         #endregion

@@ -7,10 +7,8 @@ using System.Linq;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
-using SANobjects;
 using Newtonsoft.Json;
 using System.Media;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Xaml;
 
 
