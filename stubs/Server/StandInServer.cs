@@ -1,0 +1,157 @@
+// Stand-in for the real ObroTia server, which this repository does not hold.
+// Connections and frames; the state and the work per message code are in ServerState.cs.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Resources;
+using System.Text;
+using System.Threading;
+
+namespace ObroTia.Server
+{
+    public class StandInServer
+    {
+        /// <summary>The server's state. Lock it while reading it from another thread.</summary>
+        public ServerState State { get; private set; }
+
+        readonly byte[] key;
+        readonly List<Connection> connections = new List<Connection>();
+        TcpListener listener;
+        Thread acceptThread;
+        int lastId;
+
+        public StandInServer(string seedPath)
+        {
+            State = ServerState.Load(seedPath);
+            // The key the client embeds; every frame is exactly as long as it is.
+            key = (byte[])new ResourceManager("ObroTia.Properties.Resources", typeof(ObroTia.MainForm).Assembly).GetObject("ObroTiaKrypto");
+        }
+
+        /// <summary>Listens on 127.0.0.1 only and accepts on a background thread.</summary>
+        public void Start(int port)
+        {
+            listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            acceptThread = new Thread(AcceptLoop) { IsBackground = true, Name = "accept" };
+            acceptThread.Start();
+        }
+
+        public void Stop()
+        {
+            if (listener == null) return;
+            listener.Stop();
+            lock (State)
+            {
+                foreach (var c in connections.ToList()) Drop(c);
+            }
+            acceptThread.Join(2000);
+            listener = null;
+        }
+
+        void AcceptLoop()
+        {
+            while (true)
+            {
+                TcpClient client;
+                try { client = listener.AcceptTcpClient(); }
+                catch { return; } // stopped
+                var c = new Connection { id = Interlocked.Increment(ref lastId), client = client, stream = client.GetStream() };
+                Console.WriteLine("client " + c.id + " connected");
+                lock (State)
+                {
+                    // Record 1, then the whole state, before anything else reaches this client.
+                    var s = State;
+                    if (!Send(c, "0°1°" + c.id + "°" + s.VVeranstaltung + "°" + s.VObjekt + "°" + s.VOrt)) continue;
+                    foreach (int code in new[] { 2, 3, 4, 5, 6, 7, 8, 9, 40, 41, 42 })
+                        if (!Send(c, "0°" + code + "°" + s.List(code))) break;
+                    if (c.client.Connected) connections.Add(c);
+                }
+                new Thread(() => ReadLoop(c)) { IsBackground = true, Name = "client " + c.id }.Start();
+            }
+        }
+
+        void ReadLoop(Connection c)
+        {
+            var frame = new byte[key.Length];
+            while (true)
+            {
+                int got = 0;
+                try
+                {
+                    while (got < frame.Length)
+                    {
+                        int n = c.stream.Read(frame, got, frame.Length - got);
+                        if (n <= 0) break;
+                        got += n;
+                    }
+                }
+                catch { }
+                if (got < frame.Length)
+                {
+                    lock (State) Drop(c);
+                    return;
+                }
+                for (int i = 0; i < frame.Length; i++) frame[i] ^= key[i];
+                int end = Array.IndexOf(frame, (byte)0);
+                string text = Encoding.Default.GetString(frame, 0, end < 0 ? frame.Length : end);
+                Console.WriteLine(c.id + " > " + text);
+                lock (State) Process(c, text);
+            }
+        }
+
+        /// <summary>One frame from a client: drop a trailing '*', split on '^', then on '°'.</summary>
+        void Process(Connection c, string text)
+        {
+            if (text.EndsWith("*")) text = text.Substring(0, text.Length - 1);
+            var o = new Outbox();
+            foreach (string part in text.Split('^'))
+            {
+                if (part.Trim() == "") continue;
+                try { State.Handle(c.id, part.Split('°'), o); }
+                catch (Exception ex) { Console.Error.WriteLine("error in \"" + part + "\": " + ex); }
+            }
+            foreach (string r in o.toOrigin) Send(c, c.id + "°" + r);
+            foreach (string r in State.Broadcasts(o))
+                foreach (var other in connections.ToList()) Send(other, c.id + "°" + r);
+        }
+
+        /// <summary>One record in one frame: text, NUL up to the key's length, XOR with the key.</summary>
+        bool Send(Connection c, string record)
+        {
+            byte[] text = Encoding.Default.GetBytes(record);
+            if (text.Length >= key.Length)
+            {
+                Console.Error.WriteLine("record too long for a frame (" + text.Length + " bytes), not sent: " + record.Substring(0, 40));
+                return true;
+            }
+            var frame = new byte[key.Length];
+            Array.Copy(text, frame, text.Length);
+            for (int i = 0; i < frame.Length; i++) frame[i] ^= key[i];
+            try
+            {
+                c.stream.Write(frame, 0, frame.Length);
+                return true;
+            }
+            catch
+            {
+                Drop(c);
+                return false;
+            }
+        }
+
+        void Drop(Connection c)
+        {
+            if (connections.Remove(c)) Console.WriteLine("client " + c.id + " gone");
+            try { c.client.Close(); } catch { }
+        }
+
+        class Connection
+        {
+            public int id;
+            public TcpClient client;
+            public NetworkStream stream;
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using ObroTia.Server;
+using Xunit;
+
+namespace ObroTia.Tests
+{
+    /// <summary>
+    /// The stand-in server and the real program, started once for all tests as a user starts
+    /// them: Program.Main shows the login dialog, which is answered, then runs MainForm.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public const string User = "Erika Tester";
+        public const string Password = "geheim";
+
+        public readonly StandInServer Server;
+        public readonly MainForm Main;
+        private readonly Thread ui;
+
+        public App()
+        {
+            Server = new StandInServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json"));
+            Server.Start(MainForm.tcpIPport);
+            ui = new Thread(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+
+            Login login = null;
+            Until(() => (login = OpenForms().OfType<Login>().FirstOrDefault()) != null && login.IsHandleCreated, "login dialog");
+            login.Invoke(new MethodInvoker(() =>
+            {
+                Get<TextBox>(login, "tbxUser").Text = User;
+                Get<TextBox>(login, "tbxPasswort").Text = Password;
+                Get<Button>(login, "btnAnmelden").PerformClick();
+            }));
+            MainForm main = null;
+            Until(() => (main = OpenForms().OfType<MainForm>().FirstOrDefault()) != null && main.IsHandleCreated, "main window");
+            Main = main;
+            Until(() => Ui(() => MainForm.tcpIPconnectionID > 0 && SANobjects.einsatzkräfte.Count > 0), "welcome and lists");
+        }
+
+        public void Dispose()
+        {
+            try { Main.Invoke(new MethodInvoker(Application.Exit)); } catch { }
+            Server.Stop();
+        }
+
+        private static Form[] OpenForms()
+        {
+            try { return Application.OpenForms.Cast<Form>().ToArray(); }
+            catch (InvalidOperationException) { return new Form[0]; }
+        }
+
+        /// <summary>Polls a condition for up to 15 seconds.</summary>
+        public static void Until(Func<bool> condition, string what)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(15); DateTime.Now < end; Thread.Sleep(50))
+                if (condition()) return;
+            throw new TimeoutException("waited in vain for " + what);
+        }
+
+        public T Ui<T>(Func<T> f) { return (T)Main.Invoke(f); }
+        public void Ui(Action a) { Main.Invoke(a); }
+
+        /// <summary>Clicks without waiting, for buttons that open a modal dialog.</summary>
+        public void Click(Control form, string button)
+        {
+            Main.BeginInvoke(new MethodInvoker(() => Get<Button>(form, button).PerformClick()));
+        }
+
+        /// <summary>Waits for an open window of type T (a modal dialog, say) and returns it.</summary>
+        public T Dialog<T>() where T : Form
+        {
+            T f = null;
+            Until(() => (f = Ui(() => OpenForms().OfType<T>().FirstOrDefault(x => x.Visible))) != null, typeof(T).Name);
+            return f;
+        }
+
+        public static T Get<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<App> { }
+}
