@@ -55,9 +55,18 @@ namespace ObroTia
 
         private void MainForm_SizeChanged(object sender, EventArgs e)
         {
+            // Die rechte Spalte (Karte, Chat, ETB, Transport, Einstellungen, Datum, Uhrzeit) steht
+            // 12 Pixel vor dem rechten Rand, die Einstellungen unten. Gemessen wird an der
+            // Statusleiste, weil Mono ClientSize beim Maximieren nicht nachführt.
+            int dx = statusStrip1.Width - 12 - btnMap.Right;
+            foreach (Control c in Controls)
+                if ((c.Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == AnchorStyles.Right) c.Left += dx;
             int unten = statusStrip1.Top - 6;
+            int dy = unten - btnSettings.Bottom;
+            btnSettings.Top += dy;
+            pictSettings.Top += dy;
             gbxTeam.Left = tabMain.Right + 6;
-            gbxTeam.Width = Math.Max(ClientSize.Width - gbxTeam.Left - 12, 200);
+            gbxTeam.Width = Math.Max(btnMap.Left - 6 - gbxTeam.Left, 200);
             gbxTeam.Height = Math.Max(unten - gbxTeam.Top, 100);
             int höhe = Math.Max((unten - tabMain.Bottom - 12) / 2, 60);
             gbxOffeneEinsätze.SetBounds(tabMain.Left, tabMain.Bottom + 6, tabMain.Width, höhe);

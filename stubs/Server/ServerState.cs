@@ -692,7 +692,8 @@ namespace ObroTia.Server
                 overview.Add(new MCOverview
                 {
                     id = mc.id, name = mc.name, betten = places,
-                    Brot = active.Count(p => p.einstufung == 1), Bgelb = active.Count(p => p.einstufung == 2), Bgrün = active.Count(p => p.einstufung == 3),
+                    // the places by triage: the side panel draws one line per place of each colour
+                    Brot = mc.PLÄTZErot, Bgelb = mc.PLÄTZEgelb, Bgrün = mc.PLÄTZEgrün,
                     // 1 under half full, 2 up to full, 3 full
                     status = active.Count * 2 < places ? 1 : active.Count < places ? 2 : 3,
                     patient = active.Select(Overview).ToList()
