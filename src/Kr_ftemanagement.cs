@@ -1007,8 +1007,9 @@ namespace ObroTia
                 cobxMED_T3.SelectedIndex = ek.MEDqualifikation;
                 cobxFÜ_T3.SelectedIndex = ek.FÜqualifikation;
                 // Off-duty personnel select the last entry, which is the pseudo-section with ID
-                // -1.
-                if (ek.einsatzabschnitt > -1) cobxAbschnitt_T3.SelectedItem = SANobjects.KMeinsatzabschnitte.Find(x => x.id == ek.einsatzabschnitt);
+                // -1. The section is looked up among the box's own items, because a record 5
+                // replaces the objects in KMeinsatzabschnitte.
+                if (ek.einsatzabschnitt > -1) cobxAbschnitt_T3.SelectedItem = cobxAbschnitt_T3.Items.Cast<Einsatzabschnitt>().FirstOrDefault(x => x.id == ek.einsatzabschnitt);
                 else cobxAbschnitt_T3.SelectedItem = cobxAbschnitt_T3.Items[cobxAbschnitt_T3.Items.Count - 1];
                 // The assignment type picks the status entry. Types 1 and 2 fill the assignment
                 // box with all vehicles or all centres, not only those of the person's section.

@@ -409,7 +409,7 @@ namespace ObroTia.Server
                         mc.PLÄTZErot = I(f, k + 3, mc.PLÄTZErot); mc.PLÄTZEgelb = I(f, k + 4, mc.PLÄTZEgelb); mc.PLÄTZEgrün = I(f, k + 5, mc.PLÄTZEgrün);
                         if (I(f, k + 6, -1) >= 0) mc.qualifikation = I(f, k + 6);
                         if (code == 62) versorgung.Add(mc);
-                        o.List(6);
+                        o.List(6, 5);
                     }
                     break;
 
@@ -423,7 +423,7 @@ namespace ObroTia.Server
                         em.funkkanal1 = S(f, k + 3); em.funkkanal2 = S(f, k + 4); em.fms = S(f, k + 5); em.issi = S(f, k + 6); em.melder = S(f, k + 7);
                         if (I(f, k + 8, -1) >= 0) em.qualifikation = I(f, k + 8);
                         if (code == 64) einsatzmittel.Add(em);
-                        o.List(7);
+                        o.List(7, 5);
                         var e = IncidentOf(em.id);
                         if (e != null) o.Incident(e.id);
                     }
@@ -438,7 +438,7 @@ namespace ObroTia.Server
                         pe.einsatzabschnitt = I(f, 6, -1); pe.ZOtyp = I(f, 7, -1); pe.ZOid = I(f, 8);
                         pe.TELprivat = S(f, 9); pe.TELmobil = S(f, 10); pe.TELdienst = S(f, 11); pe.info = S(f, 12);
                         if (code == 66) personal.Add(pe);
-                        o.List(42);
+                        o.List(42, 5);
                     }
                     break;
 
@@ -744,11 +744,12 @@ namespace ObroTia.Server
         internal List<string> Broadcasts(Outbox o)
         {
             var r = new List<string>();
-            foreach (int code in new[] { 5, 6, 7, 9, 8 })
+            foreach (int code in new[] { 6, 7, 9, 8 })
                 if (o.lists.Contains(code)) r.Add(code + "°" + List(code));
             foreach (int eid in o.incidents)
                 if (E(eid) != null) r.Add("10°" + Rec10(eid));
-            foreach (int code in new[] { 40, 41, 42 })
+            // 5 last: its last section rebuilds the Kräftemanagement trees from the lists before it.
+            foreach (int code in new[] { 40, 41, 42, 5 })
                 if (o.lists.Contains(code)) r.Add(code + "°" + List(code));
             r.AddRange(o.toAll);
             return r;
