@@ -635,8 +635,7 @@ namespace ObroTia
 
         private void btnAD_T0_Click(object sender, System.EventArgs e)
         {
-            // Only the discard mode is handled here. It unlocks the tree and the "new" button
-            // again and hides the form.
+            // The discard mode unlocks the tree and the "new" button again and hides the form.
             if (btnAD_T0.Text == "               verwerfen")
             {
                 btnNew.Enabled = true;
@@ -645,7 +644,20 @@ namespace ObroTia
             }
             else
             {
-
+                // Dissolving: the user picks one of the other sections, which takes over the
+                // units, centres and personnel. Code 72 sends the section's ID, then the chosen one's.
+                int id = System.Convert.ToInt32(lblID_T0.Text.Remove(0, 4));
+                AbschnittÄndern ändern = new AbschnittÄndern();
+                for (int i = 0; i < SANobjects.KMeinsatzabschnitte.Count; i++)
+                {
+                    if (SANobjects.KMeinsatzabschnitte[i].id != id) ändern.cobxAbschnitt.Items.Add(SANobjects.KMeinsatzabschnitte[i]);
+                }
+                ändern.ShowDialog();
+                if (ändern.rmc == 1)
+                {
+                    MainForm.sendstring(MainForm.tcpIPconnectionID.ToString() + "°72°" + id + "°" + ((Einsatzabschnitt)ändern.cobxAbschnitt.SelectedItem).id + "°*");
+                    gbxEinsatzabschnitt.Visible = false;
+                }
             }
         }
 
@@ -659,7 +671,9 @@ namespace ObroTia
             }
             else
             {
-
+                // Code 73 takes the centre out of its section (section -1, außer Dienst).
+                MainForm.sendstring(MainForm.tcpIPconnectionID.ToString() + "°73°" + lblID_T1.Text.Remove(0, 4) + "°*");
+                gbxMedicalCenter.Visible = false;
             }
         }
 
@@ -673,7 +687,9 @@ namespace ObroTia
             }
             else
             {
-
+                // Code 74 takes the vehicle out of its section (section -1, außer Dienst).
+                MainForm.sendstring(MainForm.tcpIPconnectionID.ToString() + "°74°" + lblID_T2.Text.Remove(0, 4) + "°*");
+                gbxEinsatzmittel.Visible = false;
             }
         }
 

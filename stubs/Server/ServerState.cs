@@ -480,6 +480,37 @@ namespace ObroTia.Server
                     }
                     break;
 
+                case 72: // id, id of the section taking over: dissolve a section
+                    {
+                        var a = einsatzabschnitte.Find(x => x.id == I(f, 2));
+                        var ziel = einsatzabschnitte.Find(x => x.id == I(f, 3));
+                        if (a == null || ziel == null || a == ziel) break;
+                        foreach (var em in einsatzmittel.Where(x => x.abschnitt == a.id)) em.abschnitt = ziel.id;
+                        foreach (var mc in versorgung.Where(x => x.abschnitt == a.id)) mc.abschnitt = ziel.id;
+                        foreach (var pe in personal.Where(x => x.einsatzabschnitt == a.id)) pe.einsatzabschnitt = ziel.id;
+                        einsatzabschnitte.Remove(a);
+                        o.List(5, 6, 7, 42);
+                    }
+                    break;
+
+                case 73: // MCid: station out of service (section -1)
+                    {
+                        var mc = MC(I(f, 2));
+                        if (mc == null) break;
+                        mc.abschnitt = -1;
+                        o.List(5, 6);
+                    }
+                    break;
+
+                case 74: // EMid: unit out of service (section -1)
+                    {
+                        var em = EM(I(f, 2));
+                        if (em == null) break;
+                        em.abschnitt = -1;
+                        o.List(5, 7);
+                    }
+                    break;
+
                 default:
                     Console.Error.WriteLine("unknown message code: " + string.Join("°", f));
                     break;

@@ -58,6 +58,63 @@ namespace ObroTia.Tests
         }
 
         [Fact]
+        public void DissolvingASectionMovesAllItsMembersToTheChosenOne()
+        {
+            Kräftemanagement k = Open();
+            try
+            {
+                int a = NewSection(k, Unique("Alt"));
+                int b = NewSection(k, Unique("Ziel"));
+                int mc = NewStation(k, a, Unique("Station"));
+                int em = NewUnit(k, a, Unique("Trupp"));
+                int p = NewPerson(k, Unique("Meier"), a, 7);
+                View(k, false);
+
+                app.Ui(() => Select(k, 1, a));
+                app.Click(k, "btnAD_T0");
+                AbschnittÄndern d = app.Dialog<AbschnittÄndern>();
+                app.Ui(() =>
+                {
+                    List<Einsatzabschnitt> others = d.cobxAbschnitt.Items.Cast<Einsatzabschnitt>().ToList();
+                    Assert.DoesNotContain(others, x => x.id == a);
+                    d.cobxAbschnitt.SelectedItem = others.Single(x => x.id == b);
+                    App.Get<Button>(d, "button1").PerformClick();
+                });
+
+                App.Until(() => app.Ui(() => Node(k, 1, a) == null && Node(k, 2, em)?.Parent.Parent == Node(k, 1, b)
+                    && Node(k, 3, mc)?.Parent.Parent == Node(k, 1, b)), "members under the chosen section in the tree");
+                lock (app.Server.State)
+                {
+                    Assert.DoesNotContain(app.Server.State.einsatzabschnitte, x => x.id == a);
+                    Assert.Equal(b, app.Server.State.personal.Single(x => x.id == p).einsatzabschnitt);
+                }
+                Assert.Equal(b, app.Ui(() => SANobjects.einsatzkräfte.Single(x => x.id == p).einsatzabschnitt));
+            }
+            finally { Close(k); }
+        }
+
+        [Fact]
+        public void OutOfServiceTakesStationAndUnitOutOfTheirSection()
+        {
+            Kräftemanagement k = Open();
+            try
+            {
+                int a = NewSection(k, Unique("Dienst"));
+                int mc = NewStation(k, a, Unique("Station"));
+                int em = NewUnit(k, a, Unique("Trupp"));
+
+                app.Ui(() => { Select(k, 3, mc); App.Get<Button>(k, "btnAD_T1").PerformClick(); });
+                App.Until(() => app.Ui(() => Node(k, 3, mc) == null), "station gone from the tree");
+                app.Ui(() => { Select(k, 2, em); App.Get<Button>(k, "btnAD_T2").PerformClick(); });
+                App.Until(() => app.Ui(() => Node(k, 2, em) == null), "unit gone from the tree");
+
+                Assert.Equal(-1, app.Ui(() => SANobjects.versorgung.Single(x => x.id == mc).abschnitt));
+                Assert.Equal(-1, app.Ui(() => SANobjects.einsatzmittel.Single(x => x.id == em).abschnitt));
+            }
+            finally { Close(k); }
+        }
+
+        [Fact]
         public void NewPersonAndChangedSectionShowInTheStaffTree()
         {
             Kräftemanagement k = Open();
