@@ -13,13 +13,12 @@ namespace GMap.NET
     public struct PointLatLng
     {
         public PointLatLng(double lat, double lng) { Lat = lat; Lng = lng; }
-        public double Lat { get; set; }
-        public double Lng { get; set; }
+        public double Lat { get; }
+        public double Lng { get; }
     }
 
     public enum GeoCoderStatusCode
     {
-        Unknown = -1,
         G_GEO_SUCCESS = 200,
         G_GEO_BAD_REQUEST = 400,
         G_GEO_UNKNOWN_ADDRESS = 602,
@@ -68,7 +67,7 @@ namespace GMap.NET.WindowsForms
         }
 
         /// <summary>Where a point is drawn, relative to Position in the control's centre.</summary>
-        public Point FromLatLngToLocal(PointLatLng p)
+        private Point FromLatLngToLocal(PointLatLng p)
         {
             double scale = Width / Span;
             return new Point((int)(Width / 2 + (p.Lng - position.Lng) * scale),
@@ -86,16 +85,12 @@ namespace GMap.NET.WindowsForms
 
     public class GMapOverlay
     {
-        public GMapOverlay() : this("") { }
-
         public GMapOverlay(string id)
         {
-            Id = id;
             Markers = new ObservableCollection<GMapMarker>();
             Markers.CollectionChanged += (s, e) => { if (Control != null) Control.Invalidate(); };
         }
 
-        public string Id { get; private set; }
         public ObservableCollection<GMapMarker> Markers { get; private set; }
         internal GMapControl Control { get; set; }
     }
@@ -104,7 +99,7 @@ namespace GMap.NET.WindowsForms
     {
         protected GMapMarker(PointLatLng pos) { Position = pos; }
 
-        public PointLatLng Position { get; set; }
+        public PointLatLng Position { get; }
         public object Tag { get; set; }
         public string ToolTipText { get; set; }
 
@@ -124,9 +119,9 @@ namespace GMap.NET.WindowsForms.Markers
 
     public class GMarkerGoogle : GMapMarker
     {
-        public GMarkerGoogle(PointLatLng p, GMarkerGoogleType type) : base(p) { Type = type; }
+        private readonly GMarkerGoogleType Type;
 
-        public GMarkerGoogleType Type { get; private set; }
+        public GMarkerGoogle(PointLatLng p, GMarkerGoogleType type) : base(p) { Type = type; }
 
         public override void OnRender(Graphics g, Point at)
         {
