@@ -1,0 +1,201 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObroTia.Tests
+{
+    [Collection("App")]
+    public class EinsatzTests
+    {
+        private readonly App app;
+        public EinsatzTests(App app) { this.app = app; }
+
+        private string Text(string name) { return app.Ui(() => app.C<Control>(name).Text); }
+
+        private bool InÜbersicht(int eid)
+        {
+            return app.Ui(() => app.C<Panel>("panOffeneEinsätze1").Controls.OfType<LinkLabel>().Any(l => l.Text == eid.ToString()));
+        }
+
+        /// <summary>Die Zeile eines Einsatzmittels im Seitenpanel (Name "id°status").</summary>
+        private Panel Seitenpanel(int emid, int status)
+        {
+            Panel p = null;
+            App.Until(() => (p = app.Ui(() => app.Main.Controls.Find(emid + "°" + status, true).OfType<Panel>().FirstOrDefault())) != null, "Einsatzmittel " + emid + " mit Status " + status + " im Seitenpanel");
+            return p;
+        }
+
+        /// <summary>Rechtsklick auf die Zeile, dann der Menüpunkt.</summary>
+        private void Kontextmenü(Panel zeile, string punkt)
+        {
+            app.Ui(() =>
+            {
+                ContextMenuStrip m = zeile.ContextMenuStrip;
+                // wie ein Rechtsklick: Mono setzt SourceControl nur beim Klick selbst
+                typeof(ContextMenuStrip).GetMethod("SetSourceControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(m, new object[] { zeile });
+                m.Show(zeile, new Point(2, 2));
+                m.Items[punkt].PerformClick();
+                m.Close();
+            });
+        }
+
+        /// <summary>btnEstatus, im Dialog wählen, Übernehmen.</summary>
+        private void StatusDialog(int emid, int status, int zoTyp, int zo, string zoText = "")
+        {
+            app.Markieren(emid);
+            app.Click(app.Main, "btnEstatus");
+            StatusZielort d = app.Dialog<StatusZielort>();
+            d.Invoke(new MethodInvoker(() =>
+            {
+                if (status >= 0) App.Get<ComboBox>(d, "cobxStatus").SelectedIndex = status;
+                d.cobxZOtyp.SelectedIndex = zoTyp;
+                if (zoTyp == 2) d.tbxZO.Text = zoText;
+                else if (zoTyp >= 0) d.cobxZO.SelectedIndex = zo;
+                App.Get<Button>(d, "btnOK").PerformClick();
+            }));
+        }
+
+        private int Status(int emid) { return app.Lese(s => s.einsatzmittel.Find(x => x.id == emid).status); }
+
+        [Fact]
+        public void F2_und_F12_legen_einen_Einsatz_mit_der_nächsten_ID_an()
+        {
+            int erwartet = app.Lese(s => s.einsätze.Select(x => x.id).DefaultIfEmpty(0).Max()) + 1;
+            int id = app.NeuerEinsatz("Bootssteg");
+            Assert.Equal(erwartet, id);
+            Assert.Equal("Uferweg 3", app.Lese(s => s.einsätze.Find(x => x.id == id).straße));
+            App.Until(() => InÜbersicht(id), "neuer Einsatz in der Übersicht");
+        }
+
+        [Fact]
+        public void F12_speichert_den_offenen_Einsatz()
+        {
+            int id = app.NeuerEinsatz("Kiosk");
+            app.Öffnen(id);
+            app.Ui(() => app.C<TextBox>("tbxOrt").Text = "Hohenfeld");
+            app.Taste(Keys.F12);
+            App.Until(() => app.Lese(s => s.einsätze.Find(x => x.id == id).ort) == "Hohenfeld", "gespeicherter Ort");
+        }
+
+        [Fact]
+        public void Esc_verwirft_den_neuen_Einsatz_und_lädt_den_zuletzt_geöffneten()
+        {
+            int id = app.NeuerEinsatz("Parkplatz");
+            app.Öffnen(id);
+            int anzahl = app.Lese(s => s.einsätze.Count);
+            app.Taste(Keys.F2);
+            Assert.Equal("[neu]", Text("tbxID"));
+            app.Taste(Keys.Escape);
+            App.Until(() => Text("tbxID") == id.ToString() && Text("tbxEinsatzort") == "Parkplatz", "wieder geladener Einsatz");
+            Assert.Equal(anzahl, app.Lese(s => s.einsätze.Count));
+        }
+
+        [Fact]
+        public void ID_und_Enter_öffnet_einen_Einsatz()
+        {
+            int a = app.NeuerEinsatz("Zeltplatz");
+            app.NeuerEinsatz("Fähre");
+            app.Öffnen(a);
+            Assert.Equal("Ordner Kurt", Text("tbxMelder"));
+        }
+
+        [Fact]
+        public void Klick_auf_die_ID_in_der_Übersicht_öffnet_den_Einsatz()
+        {
+            int a = app.NeuerEinsatz("Grillplatz");
+            app.NeuerEinsatz("Bootsverleih");
+            App.Until(() => InÜbersicht(a), "Einsatz in der Übersicht");
+            app.Ui(() => Hilfe.Auslösen(app.C<Panel>("panOffeneEinsätze1").Controls.OfType<LinkLabel>().Single(l => l.Text == a.ToString()), "OnClick", System.EventArgs.Empty));
+            App.Until(() => Text("tbxID") == a.ToString() && Text("tbxEinsatzort") == "Grillplatz", "angeklickter Einsatz im Tab");
+        }
+
+        [Fact]
+        public void Einsatz_anzeigen_im_Seitenpanel_öffnet_den_Einsatz_des_Einsatzmittels()
+        {
+            app.Frei(4);
+            int id = app.NeuerEinsatz("Spielplatz");
+            app.Zuweisen(4);
+            app.NeuerEinsatz("Minigolf");
+            Kontextmenü(Seitenpanel(4, 3), "contextTeamsEinsatz");
+            App.Until(() => Text("tbxID") == id.ToString() && Text("tbxEinsatzort") == "Spielplatz", "Einsatz des Einsatzmittels im Tab");
+        }
+
+        [Fact]
+        public void Einsatzmittel_kommen_über_die_Auswahl_und_per_Drag_and_Drop_in_den_Einsatz()
+        {
+            app.Frei(1, 2, 3);
+            int id = app.NeuerEinsatz("Festwiese");
+            app.Zuweisen(1, 2);
+            string ziehen = Seitenpanel(3, 2).Name;
+            app.Ui(() => Hilfe.Auslösen(app.C<ListView>("lviEinsatzmittel"), "OnDragDrop",
+                new DragEventArgs(new DataObject(DataFormats.Text, ziehen), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy)));
+            App.Until(() => app.Ui(() => app.C<ListView>("lviEinsatzmittel").Items.Count) == 3, "drei Einsatzmittel in der Liste");
+            Assert.Equal(new[] { 1, 2, 3 }, app.Lese(s => s.einsätze.Find(x => x.id == id).einsatzmittel.OrderBy(x => x).ToArray()));
+            foreach (int em in new[] { 1, 2, 3 }) Seitenpanel(em, 3);
+        }
+
+        [Fact]
+        public void Statusdialog_setzt_Status_und_Zielort()
+        {
+            app.Frei(4);
+            int id = app.NeuerEinsatz("Seebühne");
+            app.Zuweisen(4);
+            int kh = app.Lese(s => s.krankenhäuser[1].id);
+            StatusDialog(4, 4, 1, 1);
+            App.Until(() => { var z = app.Zeile(id, 4); return z.status == 4 && z.ZOtyp == 1 && z.ZOid == kh; }, "Status 4 und Krankenhaus beim Server");
+            Assert.Equal(4, Status(4));
+            Seitenpanel(4, 4);
+        }
+
+        [Fact]
+        public void Rechtsklick_im_Seitenpanel_setzt_den_Funkstatus()
+        {
+            app.Frei(2);
+            Kontextmenü(Seitenpanel(2, 2), "contextTeamsS1");
+            App.Until(() => Status(2) == 1, "Status 1 beim Server");
+            Seitenpanel(2, 1);
+        }
+
+        [Fact]
+        public void Status_7_ohne_Patienten_fragt_nach_Patienten_und_setzt_ihn_danach()
+        {
+            app.Frei(5);
+            int id = app.NeuerEinsatz("Steg Süd");
+            app.Zuweisen(5);
+            app.Mit10(() => StatusDialog(5, -1, 2, -1, "Klinikum"));
+            Assert.Equal("Klinikum", app.Zeile(id, 5).ZOtext);
+            StatusDialog(5, 7, -1, -1);
+            Patientenzuweisung pz = app.Dialog<Patientenzuweisung>();
+            Assert.Equal(3, Status(5));
+            pz.BeginInvoke(new MethodInvoker(() => App.Get<Button>(pz, "btnNewPat").PerformClick()));
+            app.PatientSpeichern("Lang", "Eva", 0);
+            App.Until(() => (bool)pz.Invoke(new System.Func<bool>(() => pz.cobxP1.SelectedItem != null)), "neuer Patient in der Zuweisung");
+            pz.Invoke(new MethodInvoker(() => App.Get<Button>(pz, "btnZuweisen").PerformClick()));
+            App.Until(() => Status(5) == 7, "Status 7 beim Server");
+            int pid = app.Patient("Lang").id;
+            Assert.Equal(new[] { 5 }, app.Lese(s => s.links[pid].EMids.ToArray()));
+        }
+
+        [Fact]
+        public void Status_7_ohne_Zielort_fragt_nach_dem_Transportziel_und_setzt_ihn_danach()
+        {
+            app.Frei(1);
+            int id = app.NeuerEinsatz("Steg Nord");
+            app.Zuweisen(1);
+            app.NeuerPatient("Roth", "Uwe", 1);
+            StatusDialog(1, 7, -1, -1);
+            Transportziel tz = app.Dialog<Transportziel>();
+            Assert.Equal(3, Status(1));
+            int kh = app.Lese(s => s.krankenhäuser[0].id);
+            tz.Invoke(new MethodInvoker(() =>
+            {
+                tz.cobxZOtyp.SelectedIndex = 1;
+                tz.cobxZO.SelectedIndex = 0;
+                App.Get<Button>(tz, "btnSetzen").PerformClick();
+            }));
+            App.Until(() => Status(1) == 7, "Status 7 beim Server");
+            Assert.Equal(kh, app.Zeile(id, 1).ZOid);
+        }
+    }
+}
