@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ObroTia
@@ -31,7 +33,26 @@ namespace ObroTia
         {
             loginForm = login;
             InitializeComponent();
+            BilderInSchaltflächen(this);
             PatList = new Patientenliste();
+        }
+
+        /// <summary>
+        /// Jedes Bild pictX kommt in seine Schaltfläche btnX, wie in den anderen Fenstern: es
+        /// wandert mit ihr, und ein Klick auf das Bild trifft die Schaltfläche.
+        /// </summary>
+        private static void BilderInSchaltflächen(Control eltern)
+        {
+            foreach (Control c in eltern.Controls.Cast<Control>().ToList())
+            {
+                Control btn = c is PictureBox ? eltern.Controls["btn" + c.Name.Substring(4)] : null;
+                if (btn != null)
+                {
+                    c.Location = new Point(c.Left - btn.Left, c.Top - btn.Top);
+                    btn.Controls.Add(c);
+                }
+                else BilderInSchaltflächen(c);
+            }
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -64,7 +85,6 @@ namespace ObroTia
             int unten = statusStrip1.Top - 6;
             int dy = unten - btnSettings.Bottom;
             btnSettings.Top += dy;
-            pictSettings.Top += dy;
             gbxTeam.Left = tabMain.Right + 6;
             gbxTeam.Width = Math.Max(btnMap.Left - 6 - gbxTeam.Left, 200);
             gbxTeam.Height = Math.Max(unten - gbxTeam.Top, 100);

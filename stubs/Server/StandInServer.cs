@@ -16,6 +16,7 @@ namespace ObroTia.Server
         /// <summary>The server's state. Lock it while reading it from another thread.</summary>
         public ServerState State { get; private set; }
 
+        readonly string seedPath;
         readonly byte[] key;
         readonly List<Connection> connections = new List<Connection>();
         TcpListener listener;
@@ -24,6 +25,7 @@ namespace ObroTia.Server
 
         public StandInServer(string seedPath)
         {
+            this.seedPath = seedPath;
             State = ServerState.Load(seedPath);
             // The key the client embeds; every frame is exactly as long as it is.
             key = (byte[])new ResourceManager("ObroTia.Properties.Resources", typeof(ObroTia.MainForm).Assembly).GetObject("ObroTiaKrypto");
@@ -48,6 +50,19 @@ namespace ObroTia.Server
             }
             acceptThread.Join(2000);
             listener = null;
+        }
+
+        /// <summary>Starts again from the seed, as a restarted server would, and sends every client the whole state anew.</summary>
+        public void Reset()
+        {
+            lock (State)
+            {
+                var s = ServerState.Load(seedPath);
+                foreach (var c in connections.ToList())
+                    foreach (int code in new[] { 2, 3, 4, 5, 6, 7, 8, 9, 40, 41, 42 })
+                        Send(c, "0°" + code + "°" + s.List(code));
+                State = s;
+            }
         }
 
         void AcceptLoop()

@@ -44,6 +44,19 @@ namespace ObroTia.Tests
             Until(() => Ui(() => MainForm.tcpIPconnectionID > 0 && SANobjects.einsatzkräfte.Count > 0), "welcome and lists");
         }
 
+        /// <summary>
+        /// Every test starts from the seed: the server starts again and sends its lists, and the
+        /// client has applied them once its ETB list is new and its staff is the seed's.
+        /// </summary>
+        public void Neu()
+        {
+            var etb = Ui(() => SANobjects.ETB);
+            Server.Reset();
+            int staff;
+            lock (Server.State) staff = Server.State.personal.Count;
+            Until(() => Ui(() => SANobjects.ETB != etb && SANobjects.einsatzkräfte.Count == staff && SANobjects.KMeinsatzabschnitte.Count == Server.State.einsatzabschnitte.Count), "the seed's lists");
+        }
+
         public void Dispose()
         {
             try { Main.Invoke(new MethodInvoker(Application.Exit)); } catch { }

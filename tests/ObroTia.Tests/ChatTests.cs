@@ -12,7 +12,7 @@ namespace ObroTia.Tests
     public class ChatTests
     {
         private readonly App app;
-        public ChatTests(App app) { this.app = app; }
+        public ChatTests(App app) { this.app = app; app.Neu(); }
 
         private Chat Open()
         {

@@ -10,7 +10,7 @@ namespace ObroTia.Tests
     public class ETBTests
     {
         private readonly App app;
-        public ETBTests(App app) { this.app = app; }
+        public ETBTests(App app) { this.app = app; app.Neu(); }
 
         [Fact]
         public void NewEntryAndRemarkReachEveryClient()

@@ -9,7 +9,7 @@ namespace ObroTia.Tests
     public class EinsatzTests
     {
         private readonly App app;
-        public EinsatzTests(App app) { this.app = app; }
+        public EinsatzTests(App app) { this.app = app; app.Neu(); }
 
         private string Text(string name) { return app.Ui(() => app.C<Control>(name).Text); }
 

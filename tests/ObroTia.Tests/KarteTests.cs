@@ -13,7 +13,7 @@ namespace ObroTia.Tests
     public class KarteTests
     {
         private readonly App app;
-        public KarteTests(App app) { this.app = app; }
+        public KarteTests(App app) { this.app = app; app.Neu(); }
 
         private GIS Karte()
         {
@@ -89,21 +89,27 @@ namespace ObroTia.Tests
         [Fact]
         public void OnlyUnitsInStatus1WithPositionGetAMarkerAndTheOpenMapFollows()
         {
+            int mitPos, ohnePos;
+            lock (app.Server.State)
+            {
+                mitPos = app.Server.State.einsatzmittel.First(x => x.status == 1 && x.xPos != 0 && x.yPos != 0).id;
+                ohnePos = app.Server.State.einsatzmittel.First(x => x.status == 2 && (x.xPos == 0 || x.yPos == 0)).id;
+            }
             GIS k = OpenMap();
             try
             {
-                Status(3, 2); // mit Position, nicht frei
-                Status(4, 1); // frei, ohne Position
+                Status(mitPos, 2); // mit Position, nicht frei
+                Status(ohnePos, 1); // frei, ohne Position
                 App.Until(() => Ids(k.olEinsatzmittel).SequenceEqual(Frei()), "the markers of the free units");
-                Assert.DoesNotContain(3, Ids(k.olEinsatzmittel));
-                Assert.DoesNotContain(4, Ids(k.olEinsatzmittel));
+                Assert.DoesNotContain(mitPos, Ids(k.olEinsatzmittel));
+                Assert.DoesNotContain(ohnePos, Ids(k.olEinsatzmittel));
             }
             finally
             {
-                Status(4, 2);
-                Status(3, 1);
+                Status(ohnePos, 2);
+                Status(mitPos, 1);
             }
-            App.Until(() => Ids(k.olEinsatzmittel).Contains(3), "the marker of the free unit 3");
+            App.Until(() => Ids(k.olEinsatzmittel).Contains(mitPos), "the marker of the free unit");
             app.Ui(() => k.Close());
         }
 

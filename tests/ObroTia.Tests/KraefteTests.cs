@@ -11,7 +11,7 @@ namespace ObroTia.Tests
     public class KraefteTests
     {
         private readonly App app;
-        public KraefteTests(App app) { this.app = app; }
+        public KraefteTests(App app) { this.app = app; app.Neu(); }
 
         [Fact]
         public void NewSectionStationAndUnitShowInTheTreeAndTheMainWindow()

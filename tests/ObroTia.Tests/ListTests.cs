@@ -10,7 +10,7 @@ namespace ObroTia.Tests
     public class ListTests
     {
         private readonly App app;
-        public ListTests(App app) { this.app = app; }
+        public ListTests(App app) { this.app = app; app.Neu(); }
 
         private static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
 

@@ -8,7 +8,7 @@ namespace ObroTia.Tests
     public class PatientTests
     {
         private readonly App app;
-        public PatientTests(App app) { this.app = app; }
+        public PatientTests(App app) { this.app = app; app.Neu(); }
 
         /// <summary>Wo der Server den Patienten führt: "Einsatz | Station | Einsatzmittel".</summary>
         private string Link(int pid) { return app.Lese(s => s.links[pid].Eid + " | " + s.links[pid].MCid + " | " + string.Join(",", s.links[pid].EMids.OrderBy(x => x))); }

@@ -9,7 +9,7 @@ namespace ObroTia.Tests
     public class SectionTests
     {
         private readonly App app;
-        public SectionTests(App app) { this.app = app; }
+        public SectionTests(App app) { this.app = app; app.Neu(); }
 
         private string[] Panel()
         {

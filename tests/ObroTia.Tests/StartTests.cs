@@ -7,7 +7,7 @@ namespace ObroTia.Tests
     public class StartTests
     {
         private readonly App app;
-        public StartTests(App app) { this.app = app; }
+        public StartTests(App app) { this.app = app; app.Neu(); }
 
         [Fact]
         public void LoginConnectsAndShowsTheEventOfTheSeed()
