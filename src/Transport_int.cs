@@ -113,13 +113,12 @@ namespace ObroTia
 
         private void cbxInfo_CheckedChanged(object sender, EventArgs e)
         {
-
+            btnSave.Enabled = true;
         }
 
         private void cobxZiel_SelectedIndexChanged(object sender, EventArgs e)
         {
-
-
+            btnSave.Enabled = true;
         }
 
         private void E_lblDiagnose_Click(object sender, EventArgs e)
@@ -179,7 +178,7 @@ namespace ObroTia
 
         private void cobxAnfahrt_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            btnSave.Enabled = true;
         }
 
         private void btnRMs7_Click(object sender, EventArgs e)
