@@ -1,0 +1,280 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObroTia.Tests
+{
+    [Collection("App")]
+    public class TransportTests
+    {
+        private readonly App app;
+        public TransportTests(App app) { this.app = app; }
+
+        // ------------------------------------------------------------------ jobs
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void RequestForAStationPatientCreatesTheTransport(int typ)
+        {
+            int pid = NewStationPatient();
+            Select(pid);
+            app.Click(app.Main, "btnMVerlegen");
+            var dlg = app.Dialog<Transportanforderung>();
+            App.Until(() => app.Ui(() => dlg.Pid == pid && App.Get<ComboBox>(dlg, "I_cobxStart").SelectedItem is MedicalCenter), "patient in the request dialog");
+            dlg.Invoke(new MethodInvoker(() =>
+            {
+                if (typ == 1)
+                {
+                    App.Get<CheckBox>(dlg, "E_cbxRTW").Checked = true;
+                    App.Get<Button>(dlg, "E_btnAnfordern").PerformClick();
+                }
+                else
+                {
+                    var tabs = App.Get<TabControl>(dlg, "tabTransport");
+                    tabs.SelectedTab = tabs.TabPages["tabIntern"];
+                    App.Get<ComboBox>(dlg, "I_cobxZiel").SelectedIndex = 1;
+                    App.Get<ComboBox>(dlg, "I_cobxQuali").SelectedIndex = 3;
+                    App.Get<Button>(dlg, "I_btnAnfordern").PerformClick();
+                }
+            }));
+
+            Transport t = ServerTransport(pid);
+            Assert.Equal(new object[] { typ, 1, 1, typ == 1, typ == 1 ? -1 : 2, typ == 1 ? 0 : 3 },
+                new object[] { t.typ, t.status, t.MCid, t.RTW, t.ZOid, t.Qualifikation });
+            Assert.Equal(typ == 1 ? "angefordert | RTW" : "angefordert | Angefordert: " + MainForm.MEDqualifikationID2TXT_short(3), Row(t.Tid));
+        }
+
+        [Fact]
+        public void EditExternalAssignsAVehicleAndOrdersIt()
+        {
+            int tid = Request(1, NewStationPatient());
+            var edit = OpenEditor<Transport_ext>(tid);
+            edit.Invoke(new MethodInvoker(() =>
+            {
+                Assert.True(App.Get<CheckBox>(edit, "cbxRTW").Checked);
+                Assert.False(App.Get<Button>(edit, "btnSave").Enabled);
+                App.Get<ComboBox>(edit, "cobxRTW").SelectedItem = SANobjects.rettungsmittel.Find(x => x.id == 1);
+                App.Get<Button>(edit, "btnSave").PerformClick();
+            }));
+            App.Until(() => Row(tid) == "bestellt | Rettung Lindenau 83-1", "ordered transport in the list");
+            CloseList();
+        }
+
+        [Fact]
+        public void EditInternalCreatesTheIncidentWithTheChosenUnit()
+        {
+            int emid = NewUnit();
+            int tid = Request(2, NewStationPatient());
+            var edit = OpenEditor<Transport_int>(tid);
+            edit.Invoke(new MethodInvoker(() =>
+            {
+                App.Get<ListView>(edit, "lvEinsatzmittel").Items[emid.ToString()].Selected = true;
+                App.Get<Button>(edit, "btnRMs7").PerformClick();
+            }));
+            App.Until(() => { lock (app.Server.State) return Find(tid).Eid != 0; }, "incident of the transport");
+            int eid;
+            lock (app.Server.State)
+            {
+                eid = Find(tid).Eid;
+                Assert.Equal(2, Find(tid).status);
+                Assert.Contains(emid, app.Server.State.einsätze.Find(x => x.id == eid).einsatzmittel);
+            }
+            App.Until(() => Row(tid) == "Einsatz erstellt | Eid: " + eid, "incident in the list");
+            CloseList();
+        }
+
+        [Fact]
+        public void EditInternalSavesAChangeWithoutUnits()
+        {
+            int tid = Request(2, NewStationPatient());
+            var edit = OpenEditor<Transport_int>(tid);
+            edit.Invoke(new MethodInvoker(() =>
+            {
+                Assert.False(App.Get<Button>(edit, "btnSave").Enabled);
+                App.Get<CheckBox>(edit, "cbxInfo").Checked = true;
+                Assert.True(App.Get<Button>(edit, "btnSave").Enabled);
+                App.Get<Button>(edit, "btnSave").PerformClick();
+            }));
+            App.Until(() => { lock (app.Server.State) return Find(tid).ZOinfo; }, "saved transport");
+            lock (app.Server.State) Assert.Equal(new[] { 1, 0 }, new[] { Find(tid).status, Find(tid).Eid });
+            CloseList();
+        }
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void InfoConfirmsArrivalThenStartOfTransport(int typ)
+        {
+            int pid = NewStationPatient();
+            int tid = Request(typ, pid);
+            if (typ == 1) Send("58°" + tid + "°1°1°0°0°0°1°0°false°false°false°false°false°true°false°false°*");
+            else Send("68°" + tid + "°1°2°°false°false°1°" + NewUnit() + "°");
+            App.Until(() => { lock (app.Server.State) return Find(tid).status == 2; }, "ordered transport");
+
+            Info(pid, "btnEMan");
+            App.Until(() => { lock (app.Server.State) return typ == 1 ? Find(tid).status == 3 : app.Server.State.einsatzmittel.Find(x => x.id == UnitOf(tid)).status == 4; }, "arrival");
+            Info(pid, "btnTrans");
+            App.Until(() => { lock (app.Server.State) return Find(tid).status == 10; }, "transport begun");
+            lock (app.Server.State) Assert.False(app.Server.State.patienten.Find(x => x.id == pid).MCaktiv);
+        }
+
+        // ------------------------------------------------------------------ rules
+
+        [Fact]
+        public void ExternalStepsFromRequestedToDoneAsTheListShowsThem()
+        {
+            int tid = Request(1, NewStationPatient(), "true°true°false°true°false°false");
+            Assert.Equal("angefordert | RTH, NAW, RTW", Row(tid));
+
+            Send("58°" + tid + "°1°2°0°0°0°0°0°false°false°true°true°false°true°false°false°*"); // no vehicle yet
+            App.Until(() => { lock (app.Server.State) return Find(tid).ZOid == 2; }, "saved without vehicle");
+            Assert.Equal("angefordert | RTH, NAW, RTW", Row(tid));
+
+            Send("58°" + tid + "°1°2°5°0°0°2°0°false°false°true°true°false°true°false°false°*");
+            App.Until(() => Row(tid) == "bestellt | Christoph 99, Rettung Lindenau 83-2", "ordered");
+            Send("71°" + tid + "°3°");
+            App.Until(() => Row(tid) == "Übergabe | Christoph 99, Rettung Lindenau 83-2", "handed over");
+            Send("71°" + tid + "°10°");
+            App.Until(() => Row(tid) == "abgeschlossen", "done");
+        }
+
+        [Fact]
+        public void InternalStepsFromRequestedToDoneAsTheListShowsThem()
+        {
+            int emid = NewUnit();
+            int tid = Request(2, NewStationPatient());
+            Assert.Equal("angefordert | Angefordert: " + MainForm.MEDqualifikationID2TXT_short(3), Row(tid));
+
+            Send("68°" + tid + "°1°2°°false°false°1°" + emid + "°");
+            App.Until(() => { lock (app.Server.State) return Find(tid).Eid != 0; }, "incident");
+            int eid;
+            lock (app.Server.State) eid = Find(tid).Eid;
+            App.Until(() => Row(tid) == "Einsatz erstellt | Eid: " + eid, "incident in the list");
+
+            Send("70°" + eid + "°4°");
+            App.Until(() => { lock (app.Server.State) return app.Server.State.einsatzmittel.Find(x => x.id == emid).status == 4; }, "arrived");
+            Assert.Equal("Einsatz erstellt | Eid: " + eid, Row(tid));
+            Send("70°" + eid + "°7°");
+            App.Until(() => Row(tid) == "abgeschlossen | Eid: " + eid, "done");
+        }
+
+        // ------------------------------------------------------------------ helpers
+
+        private static void Send(string msg) { MainForm.sendstring(MainForm.tcpIPconnectionID + "°" + msg); }
+
+        private Transport Find(int tid) { return app.Server.State.transporte.Find(x => x.Tid == tid); }
+
+        private Transport ServerTransport(int pid)
+        {
+            Transport t = null;
+            App.Until(() => { lock (app.Server.State) return (t = app.Server.State.transporte.Find(x => x.Pid == pid)) != null; }, "transport on the server");
+            App.Until(() => app.Ui(() => SANobjects.transport.Exists(x => x.Tid == t.Tid)), "transport in the client");
+            return t;
+        }
+
+        private int UnitOf(int tid)
+        {
+            return app.Server.State.einsätze.Find(x => x.id == Find(tid).Eid).einsatzmittel[0];
+        }
+
+        /// <summary>A red patient in station 1, as the station's "new patient" sends it (32).</summary>
+        private int NewStationPatient()
+        {
+            string name = "Trans" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Send("32°1°" + name + "°Test°1990°01°02°m°°°°°1°1°Sturz°*");
+            int pid = 0;
+            App.Until(() => app.Ui(() =>
+            {
+                Patient p = SANobjects.versorgung.SelectMany(x => x.patient).FirstOrDefault(x => x.name == name);
+                if (p != null) pid = p.id;
+                return p != null && SANobjects.PatOverview.Exists(x => x.id == p.id);
+            }), "new station patient");
+            return pid;
+        }
+
+        /// <summary>A free transport unit of qualification 1 (64).</summary>
+        private int NewUnit()
+        {
+            string funkruf = "Trans " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Send("64°" + funkruf + "°true°RTW°Kanal 1°°°°°1°1°*");
+            int id = 0;
+            App.Until(() => app.Ui(() =>
+            {
+                Einsatzmittel em = SANobjects.einsatzmittel.Find(x => x.funkruf == funkruf);
+                if (em != null) id = em.id;
+                return em != null;
+            }), "new unit");
+            return id;
+        }
+
+        /// <summary>Requests a transport from station 1 as 54 does (internal: to station 2, qualification 3).</summary>
+        private int Request(int typ, int pid, string kinds = "false°false°false°true°false°false")
+        {
+            Send("54°" + typ + "°" + pid + "°1°" + (typ == 1 ? "-1°0" : "2°3") + "°false°false°" + (typ == 1 ? kinds : "false°false°false°false°false°false") + "°*");
+            return ServerTransport(pid).Tid;
+        }
+
+        /// <summary>Chooses the patient in station 1 on the MedicalCenter tab, once the client knows it.</summary>
+        private void Select(int pid)
+        {
+            App.Until(() => app.Ui(() =>
+            {
+                var tab = App.Get<TabControl>(app.Main, "tabMain");
+                tab.SelectedTab = tab.TabPages["tabMedicalCenter"];
+                var mcs = App.Get<ListBox>(app.Main, "M_lbxMC");
+                mcs.SelectedItem = SANobjects.versorgung.Find(x => x.id == 1);
+                var rot = App.Get<ListBox>(app.Main, "M_lbxRot");
+                Patient p = rot.Items.Cast<Patient>().FirstOrDefault(x => x.id == pid);
+                if (p == null || (p.Tid != -1) != SANobjects.transport.Exists(x => x.Pid == pid)) return false;
+                rot.SelectedItem = p;
+                return App.Get<Button>(app.Main, "btnMVerlegen").Enabled;
+            }), "patient chosen in the station");
+        }
+
+        /// <summary>Opens Transportinfo for the patient (69) and clicks one of its buttons.</summary>
+        private void Info(int pid, string button)
+        {
+            Select(pid);
+            app.Click(app.Main, "btnMVerlegen");
+            var info = app.Dialog<Transportinfo>();
+            App.Until(() => app.Ui(() => App.Get<Button>(info, button).Enabled), button + " enabled");
+            info.Invoke(new MethodInvoker(() => App.Get<Button>(info, button).PerformClick()));
+            App.Until(() => app.Ui(() => !info.Visible), "info closed");
+        }
+
+        /// <summary>Opens the transport list (btnTransport), chooses the transport and its editor (57).</summary>
+        private T OpenEditor<T>(int tid) where T : Form
+        {
+            app.Click(app.Main, "btnTransport");
+            var list = app.Dialog<Transportbearbeitung>();
+            list.Invoke(new MethodInvoker(() =>
+                App.Get<ListView>(list, "lviTransporte").Items.Cast<ListViewItem>().First(x => x.Text == tid.ToString()).Selected = true));
+            app.Click(list, "btnEdit");
+            T edit = app.Dialog<T>();
+            App.Until(() => app.Ui(() => ((Transport)edit.GetType().GetField("t").GetValue(edit)).Tid == tid), "transport in the editor");
+            return edit;
+        }
+
+        private void CloseList()
+        {
+            var list = app.Dialog<Transportbearbeitung>();
+            App.Until(() => app.Ui(() => !Application.OpenForms.Cast<Form>().Any(x => x.Visible && (x is Transport_ext || x is Transport_int))), "editor closed");
+            list.Invoke(new MethodInvoker(list.Close));
+        }
+
+        /// <summary>Status and vehicle columns of the transport's row in the transport list.</summary>
+        private string Row(int tid)
+        {
+            return app.Ui(() =>
+            {
+                var list = (Transportbearbeitung)typeof(MainForm).GetField("Trapoedit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Main);
+                ListViewItem row = list.lviTransporte.Items.Cast<ListViewItem>().FirstOrDefault(x => x.Text == tid.ToString());
+                if (row == null) return null;
+                return string.Join(" | ", row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(3).Select(x => x.Text));
+            });
+        }
+    }
+}
