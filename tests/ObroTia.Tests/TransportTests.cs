@@ -20,8 +20,7 @@ namespace ObroTia.Tests
         public void RequestForAStationPatientCreatesTheTransport(int typ)
         {
             int pid = NewStationPatient();
-            Select(pid);
-            app.Click(app.Main, "btnMVerlegen");
+            Verlegen(pid);
             var dlg = app.Dialog<Transportanforderung>();
             App.Until(() => app.Ui(() => dlg.Pid == pid && App.Get<ComboBox>(dlg, "I_cobxStart").SelectedItem is MedicalCenter), "patient in the request dialog");
             dlg.Invoke(new MethodInvoker(() =>
@@ -114,9 +113,9 @@ namespace ObroTia.Tests
             else Send("68°" + tid + "°1°2°°false°false°1°" + NewUnit() + "°");
             App.Until(() => { lock (app.Server.State) return Find(tid).status == 2; }, "ordered transport");
 
-            Info(pid, "btnEMan");
+            Assert.Equal(typ == 1 ? "Transport bestellt" : "Einsatz angelegt", Info(pid, "btnEMan"));
             App.Until(() => { lock (app.Server.State) return typ == 1 ? Find(tid).status == 3 : app.Server.State.einsatzmittel.Find(x => x.id == UnitOf(tid)).status == 4; }, "arrival");
-            Info(pid, "btnTrans");
+            Assert.Equal(typ == 1 ? "Übergabe" : "Einsatz angelegt", Info(pid, "btnTrans"));
             App.Until(() => { lock (app.Server.State) return Find(tid).status == 10; }, "transport begun");
             lock (app.Server.State) Assert.False(app.Server.State.patienten.Find(x => x.id == pid).MCaktiv);
         }
@@ -162,6 +161,13 @@ namespace ObroTia.Tests
         }
 
         // ------------------------------------------------------------------ helpers
+
+        /// <summary>Clicks once the button can take a click (shown and enabled).</summary>
+        private void Click(Control form, string button)
+        {
+            App.Until(() => app.Ui(() => App.Get<Button>(form, button).CanSelect), button + " clickable");
+            app.Click(form, button);
+        }
 
         private static void Send(string msg) { MainForm.sendstring(MainForm.tcpIPconnectionID + "°" + msg); }
 
@@ -217,10 +223,12 @@ namespace ObroTia.Tests
             return ServerTransport(pid).Tid;
         }
 
-        /// <summary>Chooses the patient in station 1 on the MedicalCenter tab, once the client knows it.</summary>
-        private void Select(int pid)
+        /// <summary>Chooses the patient in station 1 on the MedicalCenter tab, once the client knows it,
+        /// and clicks btnMVerlegen in the same step (a record 10 of this client's own incident
+        /// change brings the incident tab to the front).</summary>
+        private void Verlegen(int pid)
         {
-            App.Until(() => app.Ui(() =>
+            Func<bool> choose = () =>
             {
                 var tab = App.Get<TabControl>(app.Main, "tabMain");
                 tab.SelectedTab = tab.TabPages["tabMedicalCenter"];
@@ -230,29 +238,32 @@ namespace ObroTia.Tests
                 Patient p = rot.Items.Cast<Patient>().FirstOrDefault(x => x.id == pid);
                 if (p == null || (p.Tid != -1) != SANobjects.transport.Exists(x => x.Pid == pid)) return false;
                 rot.SelectedItem = p;
-                return App.Get<Button>(app.Main, "btnMVerlegen").Enabled;
-            }), "patient chosen in the station");
+                return App.Get<Button>(app.Main, "btnMVerlegen").CanSelect;
+            };
+            App.Until(() => app.Ui(choose), "patient chosen in the station");
+            app.Main.BeginInvoke(new MethodInvoker(() => { if (choose()) App.Get<Button>(app.Main, "btnMVerlegen").PerformClick(); }));
         }
 
-        /// <summary>Opens Transportinfo for the patient (69) and clicks one of its buttons.</summary>
-        private void Info(int pid, string button)
+        /// <summary>Opens Transportinfo for the patient (69), clicks one of its buttons and gives the status it showed.</summary>
+        private string Info(int pid, string button)
         {
-            Select(pid);
-            app.Click(app.Main, "btnMVerlegen");
+            Verlegen(pid);
             var info = app.Dialog<Transportinfo>();
             App.Until(() => app.Ui(() => App.Get<Button>(info, button).Enabled), button + " enabled");
+            string status = app.Ui(() => App.Get<Label>(info, "lblStatus").Text);
             info.Invoke(new MethodInvoker(() => App.Get<Button>(info, button).PerformClick()));
             App.Until(() => app.Ui(() => !info.Visible), "info closed");
+            return status;
         }
 
         /// <summary>Opens the transport list (btnTransport), chooses the transport and its editor (57).</summary>
         private T OpenEditor<T>(int tid) where T : Form
         {
-            app.Click(app.Main, "btnTransport");
+            Click(app.Main, "btnTransport");
             var list = app.Dialog<Transportbearbeitung>();
             list.Invoke(new MethodInvoker(() =>
                 App.Get<ListView>(list, "lviTransporte").Items.Cast<ListViewItem>().First(x => x.Text == tid.ToString()).Selected = true));
-            app.Click(list, "btnEdit");
+            Click(list, "btnEdit");
             T edit = app.Dialog<T>();
             App.Until(() => app.Ui(() => ((Transport)edit.GetType().GetField("t").GetValue(edit)).Tid == tid), "transport in the editor");
             return edit;
