@@ -10,7 +10,7 @@ namespace ObroTia.Tests
     public class TransportTests
     {
         private readonly App app;
-        public TransportTests(App app) { this.app = app; }
+        public TransportTests(App app) { this.app = app; app.Neu(); }
 
         // ------------------------------------------------------------------ jobs
 
