@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Resources;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using ObroTia.Server;
 
@@ -76,8 +72,9 @@ namespace ObroTia.Tests
         /// so öffnet der Client keinen anderen Einsatz, wie er es bei eigenen Meldungen tut.</summary>
         public static void Frei(this App app, params int[] ids)
         {
-            foreach (int id in ids)
-                Zweitplatz.Senden("°30°" + id + "°2°2024°5°1°10°0°0°");
+            using (var zweitplatz = new RawClient())
+                foreach (int id in ids)
+                    zweitplatz.Send("30°" + id + "°2°2024°5°1°10°0°0°");
             App.Until(() => app.Ui(() => ids.All(id => SANobjects.einsatzmittel.Find(x => x.id == id).status == 2)), "freie Einsatzmittel");
         }
 
@@ -210,43 +207,6 @@ namespace ObroTia.Tests
             app.Click(app.Main, "btnMPatAdd");
             app.PatientSpeichern(name, "Ina", triage);
             app.WartenInListe(new[] { "M_lbxRot", "M_lbxGelb", "m_lbxGrün" }[triage], name);
-        }
-    }
-
-    /// <summary>Ein zweiter Disponent als rohe Verbindung im Rahmenformat des Servers; was er
-    /// empfängt, wird gelesen und verworfen.</summary>
-    static class Zweitplatz
-    {
-        static readonly byte[] key = (byte[])new ResourceManager("ObroTia.Properties.Resources", typeof(MainForm).Assembly).GetObject("ObroTiaKrypto");
-        static NetworkStream stream;
-        static int id;
-
-        public static void Senden(string nachricht)
-        {
-            if (stream == null)
-            {
-                stream = new TcpClient("127.0.0.1", MainForm.tcpIPport).GetStream();
-                id = int.Parse(Lesen().Split('°')[2]);
-                new Thread(() => { try { while (true) Lesen(); } catch { } }) { IsBackground = true }.Start();
-            }
-            byte[] rahmen = new byte[key.Length];
-            Encoding.Default.GetBytes(id + nachricht).CopyTo(rahmen, 0);
-            for (int i = 0; i < rahmen.Length; i++) rahmen[i] ^= key[i];
-            stream.Write(rahmen, 0, rahmen.Length);
-        }
-
-        static string Lesen()
-        {
-            byte[] rahmen = new byte[key.Length];
-            for (int n = 0; n < rahmen.Length; )
-            {
-                int r = stream.Read(rahmen, n, rahmen.Length - n);
-                if (r <= 0) throw new ObjectDisposedException("Zweitplatz");
-                n += r;
-            }
-            for (int i = 0; i < rahmen.Length; i++) rahmen[i] ^= key[i];
-            int ende = Array.IndexOf(rahmen, (byte)0);
-            return Encoding.Default.GetString(rahmen, 0, ende);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Resources;
 using System.Text;
 using System.Threading;
@@ -67,7 +66,7 @@ namespace ObroTia.Tests
         /// <summary>Raises Click or DoubleClick on a control as the mouse would.</summary>
         public static void Raise(Control c, string onEvent)
         {
-            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            Hilfe.Auslösen(c, onEvent, EventArgs.Empty);
         }
 
         /// <summary>The visible controls under root, depth first.</summary>
