@@ -72,10 +72,14 @@ namespace ObroTia.Tests
         /// so öffnet der Client keinen anderen Einsatz, wie er es bei eigenen Meldungen tut.</summary>
         public static void Frei(this App app, params int[] ids)
         {
+            // Offen, bis die Meldungen angekommen sind: ein Socket, der mit ungelesenen Daten
+            // schließt, verwirft, was noch unterwegs ist.
             using (var zweitplatz = new RawClient())
+            {
                 foreach (int id in ids)
                     zweitplatz.Send("30°" + id + "°2°2024°5°1°10°0°0°");
-            App.Until(() => app.Ui(() => ids.All(id => SANobjects.einsatzmittel.Find(x => x.id == id).status == 2)), "freie Einsatzmittel");
+                App.Until(() => app.Ui(() => ids.All(id => SANobjects.einsatzmittel.Find(x => x.id == id).status == 2)), "freie Einsatzmittel");
+            }
         }
 
         /// <summary>btnEMadd, die Einsatzmittel markieren, Zuweisen.</summary>
