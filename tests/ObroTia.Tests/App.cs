@@ -59,7 +59,7 @@ namespace ObroTia.Tests
 
         public void Dispose()
         {
-            try { Main.Invoke(new MethodInvoker(Application.Exit)); } catch { }
+            try { Main.BeginInvoke(new MethodInvoker(Application.Exit)); } catch { }
             Server.Stop();
         }
 
@@ -77,8 +77,20 @@ namespace ObroTia.Tests
             throw new TimeoutException("waited in vain for " + what);
         }
 
-        public T Ui<T>(Func<T> f) { return (T)Main.Invoke(f); }
-        public void Ui(Action a) { Main.Invoke(a); }
+        /// <summary>
+        /// Runs f on the UI thread. A UI thread that does not answer within 30 seconds is held by
+        /// a dialog nobody answers: the test fails and names the open windows, instead of hanging.
+        /// </summary>
+        public T Ui<T>(Func<T> f)
+        {
+            if (!Main.InvokeRequired) return f();
+            IAsyncResult r = Main.BeginInvoke(f);
+            if (!r.AsyncWaitHandle.WaitOne(30000))
+                throw new TimeoutException("the UI thread is blocked; open: " + string.Join(", ", OpenForms().Select(x => x.GetType().Name + " '" + x.Text + "'")));
+            return (T)Main.EndInvoke(r);
+        }
+
+        public void Ui(Action a) { Ui(() => { a(); return 0; }); }
 
         /// <summary>Clicks without waiting, for buttons that open a modal dialog.</summary>
         public void Click(Control form, string button)

@@ -55,15 +55,23 @@ namespace ObroTia.Tests
             Func<string, Label> row = text => app.Ui(() => RawClient.All(gbx).OfType<Label>().First(l => l.Text == text));
             try
             {
-                app.Ui(() => gbx.Width = 300);
-                Assert.False(app.Ui(() => App.Get<Panel>(app.Main, "panTeamsMC20").Visible));
-                Assert.Equal("panTeamsMC11", app.Ui(() => row("Sanitätsstation Nord").Parent.Parent.Parent.Name));
-                app.Ui(() => gbx.Width = 600);
-                Assert.Equal("panTeamsMC21", app.Ui(() => row("Sanitätsstation Nord").Parent.Parent.Parent.Name));
-                Assert.DoesNotContain(name, Texts("gbxTeam"));
-
-                app.Ui(() => RawClient.Raise(row("Sanitätsstation Nord"), "OnDoubleClick"));
-                string[] open = Texts("panTeamsMC21");
+                // Each width is set and read in one step on the UI thread, so no layout of the
+                // main window comes in between.
+                Assert.Equal("False panTeamsMC11", app.Ui(() =>
+                {
+                    gbx.Width = 300;
+                    return App.Get<Panel>(app.Main, "panTeamsMC20").Visible + " " + row("Sanitätsstation Nord").Parent.Parent.Parent.Name;
+                }));
+                string[] open = null;
+                Assert.Equal("panTeamsMC21", app.Ui(() =>
+                {
+                    gbx.Width = 600;
+                    string column = row("Sanitätsstation Nord").Parent.Parent.Parent.Name;
+                    Assert.DoesNotContain(name, Texts("gbxTeam"));
+                    RawClient.Raise(row("Sanitätsstation Nord"), "OnDoubleClick");
+                    open = Texts("panTeamsMC21");
+                    return column;
+                }));
                 Assert.Contains(name, open);
                 Assert.Equal(2 + 3 + 5 - 1, open.Count(t => t == "-")); // station 1: 2 red, 3 yellow, 5 green places, one taken
 
