@@ -17,7 +17,8 @@ namespace ObroTia.Server
         public ServerState State { get; private set; }
 
         readonly string seedPath;
-        readonly byte[] key;
+        /// <summary>The key the client embeds; every frame is exactly as long as it is.</summary>
+        public static readonly byte[] Key = (byte[])new ResourceManager("ObroTia.Properties.Resources", typeof(ObroTia.MainForm).Assembly).GetObject("ObroTiaKrypto");
         readonly List<Connection> connections = new List<Connection>();
         TcpListener listener;
         Thread acceptThread;
@@ -27,8 +28,6 @@ namespace ObroTia.Server
         {
             this.seedPath = seedPath;
             State = ServerState.Load(seedPath);
-            // The key the client embeds; every frame is exactly as long as it is.
-            key = (byte[])new ResourceManager("ObroTia.Properties.Resources", typeof(ObroTia.MainForm).Assembly).GetObject("ObroTiaKrypto");
         }
 
         /// <summary>Listens on 127.0.0.1 only and accepts on a background thread.</summary>
@@ -89,7 +88,7 @@ namespace ObroTia.Server
 
         void ReadLoop(Connection c)
         {
-            var frame = new byte[key.Length];
+            var frame = new byte[Key.Length];
             while (true)
             {
                 int got = 0;
@@ -108,9 +107,7 @@ namespace ObroTia.Server
                     lock (State) Drop(c);
                     return;
                 }
-                for (int i = 0; i < frame.Length; i++) frame[i] ^= key[i];
-                int end = Array.IndexOf(frame, (byte)0);
-                string text = Encoding.Default.GetString(frame, 0, end < 0 ? frame.Length : end);
+                string text = Text(frame);
                 Console.WriteLine(c.id + " > " + text);
                 lock (State) Process(c, text);
             }
@@ -132,18 +129,15 @@ namespace ObroTia.Server
                 foreach (var other in connections.ToList()) Send(other, c.id + "°" + r);
         }
 
-        /// <summary>One record in one frame: text, NUL up to the key's length, XOR with the key.</summary>
+        /// <summary>One record in one frame.</summary>
         bool Send(Connection c, string record)
         {
-            byte[] text = Encoding.Default.GetBytes(record);
-            if (text.Length >= key.Length)
+            byte[] frame = Frame(record);
+            if (frame == null)
             {
-                Console.Error.WriteLine("record too long for a frame (" + text.Length + " bytes), not sent: " + record.Substring(0, 40));
+                Console.Error.WriteLine("record too long for a frame, not sent: " + record.Substring(0, 40));
                 return true;
             }
-            var frame = new byte[key.Length];
-            Array.Copy(text, frame, text.Length);
-            for (int i = 0; i < frame.Length; i++) frame[i] ^= key[i];
             try
             {
                 c.stream.Write(frame, 0, frame.Length);
@@ -154,6 +148,25 @@ namespace ObroTia.Server
                 Drop(c);
                 return false;
             }
+        }
+
+        /// <summary>The text in Encoding.Default, NUL up to the key's length, XOR with the key; null when it does not fit.</summary>
+        public static byte[] Frame(string text)
+        {
+            byte[] bytes = Encoding.Default.GetBytes(text);
+            if (bytes.Length >= Key.Length) return null;
+            var frame = new byte[Key.Length];
+            Array.Copy(bytes, frame, bytes.Length);
+            for (int i = 0; i < frame.Length; i++) frame[i] ^= Key[i];
+            return frame;
+        }
+
+        /// <summary>A received frame back to its text (XOR with the key, up to the first NUL); frame is changed.</summary>
+        public static string Text(byte[] frame)
+        {
+            for (int i = 0; i < frame.Length; i++) frame[i] ^= Key[i];
+            int end = Array.IndexOf(frame, (byte)0);
+            return Encoding.Default.GetString(frame, 0, end < 0 ? frame.Length : end);
         }
 
         void Drop(Connection c)

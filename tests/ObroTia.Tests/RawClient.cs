@@ -2,20 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Sockets;
-using System.Resources;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using ObroTia.Server;
 
 namespace ObroTia.Tests
 {
     /// <summary>
-    /// Another dispatcher without windows: a socket in the frame format of StandInServer.cs
-    /// (text, NUL up to the key's length, XOR with the key from the client's resources).
+    /// Another dispatcher without windows: a socket in the frame format of StandInServer.cs.
     /// </summary>
     public sealed class RawClient : IDisposable
     {
-        static readonly byte[] key = (byte[])new ResourceManager("ObroTia.Properties.Resources", typeof(MainForm).Assembly).GetObject("ObroTiaKrypto");
         readonly TcpClient tcp = new TcpClient("127.0.0.1", MainForm.tcpIPport);
         readonly List<string[]> records = new List<string[]>();
         public readonly int Id;
@@ -28,15 +25,14 @@ namespace ObroTia.Tests
 
         void Read()
         {
-            var frame = new byte[key.Length];
+            var frame = new byte[StandInServer.Key.Length];
             try
             {
                 while (true)
                 {
                     for (int got = 0, n; got < frame.Length; got += n)
                         if ((n = tcp.GetStream().Read(frame, got, frame.Length - got)) <= 0) return;
-                    for (int i = 0; i < frame.Length; i++) frame[i] ^= key[i];
-                    string text = Encoding.Default.GetString(frame, 0, Array.IndexOf(frame, (byte)0));
+                    string text = StandInServer.Text(frame);
                     lock (records) records.Add(text.Split('°'));
                 }
             }
@@ -46,10 +42,7 @@ namespace ObroTia.Tests
         /// <summary>Sends "own id°" + code and fields.</summary>
         public void Send(string message)
         {
-            var frame = new byte[key.Length];
-            byte[] text = Encoding.Default.GetBytes(Id + "°" + message);
-            Array.Copy(text, frame, text.Length);
-            for (int i = 0; i < frame.Length; i++) frame[i] ^= key[i];
+            byte[] frame = StandInServer.Frame(Id + "°" + message);
             tcp.GetStream().Write(frame, 0, frame.Length);
         }
 
