@@ -32,9 +32,11 @@ namespace ObroTia
         public MainForm(Login login)
         {
             loginForm = login;
+            // Die Größen des Designers lösen SizeChanged schon in InitializeComponent aus, und das
+            // erreicht PatientenUpdate und damit PatList.
+            PatList = new Patientenliste();
             InitializeComponent();
             BilderInSchaltflächen(this);
-            PatList = new Patientenliste();
         }
 
         /// <summary>
@@ -88,9 +90,13 @@ namespace ObroTia
             gbxTeam.Left = tabMain.Right + 6;
             gbxTeam.Width = Math.Max(btnMap.Left - 6 - gbxTeam.Left, 200);
             gbxTeam.Height = Math.Max(unten - gbxTeam.Top, 100);
+            // Einsätze und Patienten teilen sich den Rest untereinander; rechts daneben ihre Suche.
             int höhe = Math.Max((unten - tabMain.Bottom - 12) / 2, 60);
-            gbxOffeneEinsätze.SetBounds(tabMain.Left, tabMain.Bottom + 6, tabMain.Width, höhe);
-            gbxPatienten.SetBounds(tabMain.Left, gbxOffeneEinsätze.Bottom + 6, tabMain.Width, unten - gbxOffeneEinsätze.Bottom - 6);
+            int breite = btnSearchEinsatz.Left - 6 - tabMain.Left;
+            gbxOffeneEinsätze.SetBounds(tabMain.Left, tabMain.Bottom + 6, breite, höhe);
+            gbxPatienten.SetBounds(tabMain.Left, gbxOffeneEinsätze.Bottom + 6, breite, unten - gbxOffeneEinsätze.Bottom - 6);
+            btnSearchEinsatz.Top = gbxOffeneEinsätze.Top + 6;
+            btnSearchPatient.Top = gbxPatienten.Top + 6;
         }
 
         /// <summary>F2 neuer Einsatz, F12 Einsatz speichern, Esc Einsatz verwerfen / löschen.</summary>
@@ -328,8 +334,5 @@ namespace ObroTia
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.PictureBox pictAnmelden;
         private System.Windows.Forms.Button btnAnmelden;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
-        private System.Drawing.Size MinimumSize;
     }
 }

@@ -505,6 +505,7 @@ namespace ObroTia
             cbxAktiv.Enabled = false;
             lviEinsatzmittel.Items.Clear();
             dataEinsazmittel.Clear();
+            lbxPatienten.SelectedIndex = -1;
             lbxPatienten.Items.Clear();
             einsatz.time = DateTime.Now;                          
             einsatz.id = 0;

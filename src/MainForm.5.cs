@@ -130,6 +130,7 @@ namespace ObroTia
             {
                 Einsatzabschnitt ea = (Einsatzabschnitt)cobxAbschnitt.SelectedItem;
                 EAid = ea.id;
+                lblEAx.Text = ea.id == -1 ? "Gesamtübersicht" : ea.name;
                 //id an den server schicken eigene id an den server schicken s°id°x
                 string sendString = tcpIPconnectionID + "°20°";
                 sendstring(sendString);

@@ -36,13 +36,13 @@ namespace ObroTia
             }
             else
             {
-                // The edit dialog is filled field by field from the transport and its patient; the
-                // diagnosis lookup has no guard, so a key missing from SANobjects.diagnose throws
-                // here, unlike infoTransport and newTransport, which fall back to "0 - ?".
+                // The edit dialog is filled field by field from the transport and its patient; a
+                // key missing from SANobjects.diagnose shows "?", as in infoTransport and newTransport.
                 Trapoedit.EditExt.E_lblPid.Text = "Pid: " + p.id;
                 Trapoedit.EditExt.E_lblName.Text = p.name + ", " + p.vorname;
                 Trapoedit.EditExt.E_lblGebDat.Text = "* " + p.geburtsdatum.ToString("dd.MM.yyyy");
-                Trapoedit.EditExt.E_lblSignal.Text = p.schlüssel + " - " + SANobjects.diagnose.Find(x => x.id == p.schlüssel).diagnose;
+                Diagnoseschlüssel d = SANobjects.diagnose.Find(x => x.id == p.schlüssel);
+                Trapoedit.EditExt.E_lblSignal.Text = p.schlüssel + " - " + (d == null ? "?" : d.diagnose);
                 Trapoedit.EditExt.E_lblDiagnose.Text = p.info;
 
                 //
@@ -287,6 +287,9 @@ namespace ObroTia
             else
             {
                 Einsatzmittel em = SANobjects.einsatzmittel.Find(x => x.id == EMid);
+                // A new Patientenzuweisung is created on every call, as for Transportziel, so a
+                // refusal while an earlier prompt is still open gets a dialog of its own.
+                PATf.pat = new Patientenzuweisung();
                 PATf.pat.lblInfo.Text = "Das Einsatzmittel \"" + em.funkruf + " [" + em.typ + "]\" kann erst in den Status " + Status + " gesetzt werden, wenn dem Einsatzmittel Patienten zugewiesen sind.";
                 PATf.pat.time = Time;
                 PATf.pat.Eid = Eid;
@@ -294,8 +297,7 @@ namespace ObroTia
                 PATf.pat.Status = Status;
 
                 // The dialog is shown modally on its own thread so this call returns at once and
-                // the UI thread is not blocked. The PATf.pat instance is reused, so each call
-                // overwrites the values of the one before.
+                // the UI thread is not blocked.
                 ThreadStart ts = PATf.show;
                 Thread t = new Thread(ts);
                 t.Start();
@@ -311,8 +313,7 @@ namespace ObroTia
             else
             {
                 Einsatzmittel em = SANobjects.einsatzmittel.Find(x => x.id == EMid);
-                // A new Transportziel is created on every call, unlike PATf.pat, so each prompt
-                // gets a fresh dialog.
+                // A new Transportziel is created on every call, so each prompt gets a fresh dialog.
                 TZf.tz = new Transportziel();
                 TZf.tz.lblInfo.Text = "Das Einsatzmittel \"" + em.funkruf + " [" + em.typ + "]\" kann erst in den Status " + Status + " gesetzt werden, wenn ein Zielort gesetzt ist.";
                 TZf.tz.time = Time;

@@ -123,7 +123,7 @@ namespace ObroTia
                     SANobjects.MCOverview = Lesen<List<MCOverview>>(f[3]);
                     for (int i = 0; i < SANobjects.MCOverview.Count; i++)
                     {
-                        SANobjects.MCOverview[i].shown = EAid == -1 || SANobjects.versorgung[i].abschnitt == EAid;
+                        SANobjects.MCOverview[i].shown = SANobjects.versorgung[i].abschnitt != -1 && (EAid == -1 || SANobjects.versorgung[i].abschnitt == EAid);
                         SANobjects.MCOverview[i].extended = SANobjects.MCExtended.Contains(SANobjects.MCOverview[i].id);
                     }
                     MedicalCenterUpdate();
@@ -135,7 +135,7 @@ namespace ObroTia
                     SANobjects.einsatzmittel = Lesen<List<Einsatzmittel>>(f[2]);
                     foreach (Einsatzmittel em in SANobjects.einsatzmittel)
                     {
-                        em.shown = EAid == -1 || em.abschnitt == EAid;
+                        em.shown = em.abschnitt != -1 && (EAid == -1 || em.abschnitt == EAid);
                         em.extended = SANobjects.TeamExtended.Contains(em.id);
                     }
                     TeamsMCUpdate();
@@ -170,6 +170,7 @@ namespace ObroTia
                     DateTime zeit = new DateTime(Convert.ToInt32(f[6]), Convert.ToInt32(f[7]), Convert.ToInt32(f[8]), Convert.ToInt32(f[9]), Convert.ToInt32(f[10]), Convert.ToInt32(f[11]));
                     if (f[2] == "P")
                     {
+                        dataPatient.Clear();
                         Lesen<List<lbxItemPatient>>(f[12]).ForEach(Ptrans);
                         fehlendePatienten(Convert.ToInt32(f[3]), Convert.ToInt32(f[4]), zeit, Convert.ToInt32(f[5]));
                     }

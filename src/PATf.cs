@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace ObroTia
 {
     /// <summary>
-    /// Holds the one shared patient assignment prompt, reused for every call.
+    /// Holds the patient assignment prompt that MainForm fills before showing it.
     /// </summary>
     class PATf
     {

@@ -105,12 +105,12 @@ namespace ObroTia
                 if (t.status > 1)
                 {
                     lblInfo.Text = "Fahrzeuge: ";
-                    if (t.RTH)
+                    if (t.RTHid != 0)
                     {
                         s = lblInfo;
                         s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.RTHid).ToString();
                     }
-                    if (t.NAW)
+                    if (t.NAWid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
@@ -118,7 +118,7 @@ namespace ObroTia
                         }
                         s = lblInfo; s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.NAWid).ToString();
                     }
-                    if (t.NEF)
+                    if (t.NEFid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
@@ -126,7 +126,7 @@ namespace ObroTia
                         }
                         s = lblInfo; s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.NEFid).ToString();
                     }
-                    if (t.RTW)
+                    if (t.RTWid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
@@ -134,7 +134,7 @@ namespace ObroTia
                         }
                         s = lblInfo; s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.RTWid).ToString();
                     }
-                    if (t.KTW)
+                    if (t.KTWid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
@@ -144,6 +144,10 @@ namespace ObroTia
                     }
                     if (t.Taxi)
                     {
+                        if (lblInfo.Text != "Fahrzeuge: ")
+                        {
+                            s = lblInfo; s.Text += ", ";
+                        }
                         s = lblInfo; s.Text += "Taxi";
                     }
                 }

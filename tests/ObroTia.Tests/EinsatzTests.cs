@@ -166,7 +166,12 @@ namespace ObroTia.Tests
             app.Mit10(() => StatusDialog(5, -1, 2, -1, "Klinikum"));
             Assert.Equal("Klinikum", app.Zeile(id, 5).ZOtext);
             StatusDialog(5, 7, -1, -1);
-            Patientenzuweisung pz = app.Dialog<Patientenzuweisung>();
+            Patientenzuweisung erste = app.Dialog<Patientenzuweisung>();
+            Assert.Equal(3, Status(5));
+            // Zuweisen ohne Patienten: der Server lehnt wieder ab, und ein neuer Dialog fragt erneut.
+            erste.BeginInvoke(new MethodInvoker(() => App.Get<Button>(erste, "btnZuweisen").PerformClick()));
+            Patientenzuweisung pz = null;
+            App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != erste, "neue Frage nach Patienten");
             Assert.Equal(3, Status(5));
             pz.BeginInvoke(new MethodInvoker(() => App.Get<Button>(pz, "btnNewPat").PerformClick()));
             app.PatientSpeichern("Lang", "Eva", 0);
@@ -175,6 +180,25 @@ namespace ObroTia.Tests
             App.Until(() => Status(5) == 7, "Status 7 beim Server");
             int pid = app.Patient("Lang").id;
             Assert.Equal(new[] { 5 }, app.Lese(s => s.links[pid].EMids.ToArray()));
+        }
+
+        [Fact]
+        public void Status_7_bietet_nur_die_Patienten_des_eigenen_Einsatzes_an()
+        {
+            app.Frei(1, 2, 3);
+            app.NeuerEinsatz("Steg West");
+            app.Zuweisen(1, 2);
+            app.NeuerPatient("Becker", "Tom", 1);
+            StatusDialog(2, 7, -1, -1);
+            Patientenzuweisung pz = app.Dialog<Patientenzuweisung>();
+            Assert.Equal(new[] { "Becker, Tom" }, (string[])pz.Invoke(new System.Func<string[]>(() => pz.cobxP1.Items.Cast<object>().Select(x => x.ToString()).ToArray())));
+            pz.Invoke(new MethodInvoker(pz.Close));
+
+            app.NeuerEinsatz("Steg Ost");
+            app.Zuweisen(3);
+            StatusDialog(3, 7, -1, -1);
+            App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != null && (int)pz.Invoke(new System.Func<int>(() => pz.cobxP1.Items.Count)) == 0, "Frage ohne Patienten des anderen Einsatzes");
+            pz.Invoke(new MethodInvoker(pz.Close));
         }
 
         [Fact]

@@ -122,7 +122,7 @@ namespace ObroTia.Tests
             {
                 App.Get<TextBox>(pe, "tbxName").Text = name;
                 App.Get<TextBox>(pe, "tbxVorname").Text = vorname;
-                App.Get<TextBox>(pe, "tbxGeburtsdatum").Text = "01.02.1980";
+                App.Get<TextBox>(pe, "tbxGeburtsdatum").Text = "15.03.1985";
                 App.Get<ComboBox>(pe, "cobxTriage").SelectedIndex = triage;
                 App.Get<Button>(pe, "btnSpeichern").PerformClick();
             }));

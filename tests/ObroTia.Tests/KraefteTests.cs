@@ -100,8 +100,9 @@ namespace ObroTia.Tests
             try
             {
                 int a = NewSection(k, Unique("Dienst"));
-                int mc = NewStation(k, a, Unique("Station"));
-                int em = NewUnit(k, a, Unique("Trupp"));
+                string station = Unique("Station"), trupp = Unique("Trupp");
+                int mc = NewStation(k, a, station);
+                int em = NewUnit(k, a, trupp);
 
                 app.Ui(() => { Select(k, 3, mc); App.Get<Button>(k, "btnAD_T1").PerformClick(); });
                 App.Until(() => app.Ui(() => Node(k, 3, mc) == null), "station gone from the tree");
@@ -110,6 +111,10 @@ namespace ObroTia.Tests
 
                 Assert.Equal(-1, app.Ui(() => SANobjects.versorgung.Single(x => x.id == mc).abschnitt));
                 Assert.Equal(-1, app.Ui(() => SANobjects.einsatzmittel.Single(x => x.id == em).abschnitt));
+                // nor in the side panel, though all sections are shown
+                string[] panel = app.Ui(() => RawClient.All(App.Get<Control>(app.Main, "gbxTeam")).Select(c => c.Text).ToArray());
+                Assert.DoesNotContain(station, panel);
+                Assert.DoesNotContain(panel, t => t.Contains(trupp));
             }
             finally { Close(k); }
         }

@@ -49,6 +49,7 @@ namespace ObroTia.Tests
             app.Zuweisen(2, 3);
             Patient p = app.NeuerPatient("Hahn", "Otto", 2, 3);
             Assert.Equal(eid + " | -1 | 2,3", Link(p.id));
+            Assert.Equal(new System.DateTime(1985, 3, 15), p.geburtsdatum); // eingegeben als 15.03.1985
             App.Until(() => app.Ui(() => new[] { 2, 3 }.All(em => SANobjects.einsatzmittel.Find(x => x.id == em).patient.Exists(x => x.id == p.id))), "Patient bei den Einsatzmitteln im Seitenpanel");
         }
 
@@ -82,6 +83,17 @@ namespace ObroTia.Tests
             pe = Bearbeiten("btnEPatEdit", p.id, "Kurz");
             pe.Invoke(new MethodInvoker(() => { pe.cobxTriage.SelectedIndex = 0; App.Get<Button>(pe, "btnSpeichern").PerformClick(); }));
             App.Until(() => app.Patient("Kurz") != null && app.Patient("Kurz").einstufung == 1, "rote Einstufung beim Server");
+        }
+
+        [Fact]
+        public void F2_mit_markiertem_Patienten_lässt_keine_Patientenknöpfe_frei()
+        {
+            app.NeuerEinsatz("Liegewiese");
+            Patient p = app.NeuerPatient("Sommer", "Ben");
+            PatientMarkieren(p.id);
+            Assert.True(app.Ui(() => app.C<Button>("btnEEMzuweis").Enabled));
+            app.Taste(Keys.F2);
+            Assert.Equal(new object[] { false, false, "" }, app.Ui(() => new object[] { app.C<Button>("btnEPatEdit").Enabled, app.C<Button>("btnEEMzuweis").Enabled, app.C<Label>("P_lblNAME").Text }));
         }
 
         [Fact]

@@ -16,6 +16,11 @@ namespace ObroTia.Tests
             return app.Ui(() => RawClient.All(App.Get<Control>(app.Main, "gbxTeam")).Select(c => c.Text).ToArray());
         }
 
+        private string StatusBarSection()
+        {
+            return app.Ui(() => App.Get<StatusStrip>(app.Main, "statusStrip1").Items["lblEAx"].Text);
+        }
+
         private void Choose(string section)
         {
             ComboBox cobx = App.Get<ComboBox>(app.Main, "cobxAbschnitt");
@@ -45,12 +50,14 @@ namespace ObroTia.Tests
                 Assert.Contains("Sanitätsstation Nord", panel);
                 Assert.DoesNotContain(panel, t => t.EndsWith("| Seepark 82-1 [NEF]"));
                 Assert.DoesNotContain("Sanitätsstation Bühne", panel);
+                Assert.Equal("Nord", StatusBarSection());
             }
             finally
             {
                 Choose("ALLE ABSCHNITTE");
                 App.Until(() => Panel().Contains("Sanitätsstation Bühne"), "all sections again");
             }
+            Assert.Equal("Gesamtübersicht", StatusBarSection());
         }
 
         [Fact]

@@ -49,10 +49,11 @@ namespace ObroTia.Tests
         [Fact]
         public void EditExternalAssignsAVehicleAndOrdersIt()
         {
-            int tid = Request(1, NewStationPatient());
+            int tid = Request(1, NewStationPatient(0)); // no diagnosis chosen
             var edit = OpenEditor<Transport_ext>(tid);
             edit.Invoke(new MethodInvoker(() =>
             {
+                Assert.Equal("0 - ?", App.Get<Label>(edit, "E_lblSignal").Text);
                 Assert.True(App.Get<CheckBox>(edit, "cbxRTW").Checked);
                 Assert.False(App.Get<Button>(edit, "btnSave").Enabled);
                 App.Get<ComboBox>(edit, "cobxRTW").SelectedItem = SANobjects.rettungsmittel.Find(x => x.id == 1);
@@ -125,7 +126,8 @@ namespace ObroTia.Tests
         [Fact]
         public void ExternalStepsFromRequestedToDoneAsTheListShowsThem()
         {
-            int tid = Request(1, NewStationPatient(), "true°true°false°true°false°false");
+            int pid = NewStationPatient();
+            int tid = Request(1, pid, "true°true°false°true°false°false");
             Assert.Equal("angefordert | RTH, NAW, RTW", Row(tid));
 
             Send("58°" + tid + "°1°2°0°0°0°0°0°false°false°true°true°false°true°false°false°*"); // no vehicle yet
@@ -134,6 +136,7 @@ namespace ObroTia.Tests
 
             Send("58°" + tid + "°1°2°5°0°0°2°0°false°false°true°true°false°true°false°false°*");
             App.Until(() => Row(tid) == "bestellt | Christoph 99, Rettung Lindenau 83-2", "ordered");
+            Assert.Equal("Fahrzeuge: Christoph 99, Rettung Lindenau 83-2", Info(pid, "btnEMan", "lblInfo", false)); // the NAW has no vehicle
             Send("71°" + tid + "°3°");
             App.Until(() => Row(tid) == "Übergabe | Christoph 99, Rettung Lindenau 83-2", "handed over");
             Send("71°" + tid + "°10°");
@@ -187,10 +190,10 @@ namespace ObroTia.Tests
         }
 
         /// <summary>A red patient in station 1, as the station's "new patient" sends it (32).</summary>
-        private int NewStationPatient()
+        private int NewStationPatient(int schlüssel = 1)
         {
             string name = "Trans" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Send("32°1°" + name + "°Test°1990°01°02°m°°°°°1°1°Sturz°*");
+            Send("32°1°" + name + "°Test°1990°01°02°m°°°°°1°" + schlüssel + "°Sturz°*");
             int pid = 0;
             App.Until(() => app.Ui(() =>
             {
@@ -244,14 +247,15 @@ namespace ObroTia.Tests
             app.Main.BeginInvoke(new MethodInvoker(() => { if (choose()) App.Get<Button>(app.Main, "btnMVerlegen").PerformClick(); }));
         }
 
-        /// <summary>Opens Transportinfo for the patient (69), clicks one of its buttons and gives the status it showed.</summary>
-        private string Info(int pid, string button)
+        /// <summary>Opens Transportinfo for the patient (69), clicks one of its buttons (or closes it)
+        /// and gives what a label showed, the status unless told otherwise.</summary>
+        private string Info(int pid, string button, string label = "lblStatus", bool click = true)
         {
             Verlegen(pid);
             var info = app.Dialog<Transportinfo>();
             App.Until(() => app.Ui(() => App.Get<Button>(info, button).Enabled), button + " enabled");
-            string status = app.Ui(() => App.Get<Label>(info, "lblStatus").Text);
-            info.Invoke(new MethodInvoker(() => App.Get<Button>(info, button).PerformClick()));
+            string status = app.Ui(() => App.Get<Label>(info, label).Text);
+            info.Invoke(new MethodInvoker(() => { if (click) App.Get<Button>(info, button).PerformClick(); else info.Close(); }));
             App.Until(() => app.Ui(() => !info.Visible), "info closed");
             return status;
         }
