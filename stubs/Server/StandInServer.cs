@@ -1,6 +1,7 @@
 // Stand-in for the real ObroTia server, which this repository does not hold.
 // Connections and frames; the state and the work per message code are in ServerState.cs.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -77,11 +78,12 @@ namespace ObroTia.Server
                 {
                     // Record 1, then the whole state, before anything else reaches this client.
                     var s = State;
-                    if (!Send(c, "0°1°" + c.id + "°" + s.VVeranstaltung + "°" + s.VObjekt + "°" + s.VOrt)) continue;
+                    Send(c, "0°1°" + c.id + "°" + s.VVeranstaltung + "°" + s.VObjekt + "°" + s.VOrt);
                     foreach (int code in new[] { 2, 3, 4, 5, 6, 7, 8, 9, 40, 41, 42 })
-                        if (!Send(c, "0°" + code + "°" + s.List(code))) break;
-                    if (c.client.Connected) connections.Add(c);
+                        Send(c, "0°" + code + "°" + s.List(code));
+                    connections.Add(c);
                 }
+                new Thread(() => WriteLoop(c)) { IsBackground = true, Name = "to client " + c.id }.Start();
                 new Thread(() => ReadLoop(c)) { IsBackground = true, Name = "client " + c.id }.Start();
             }
         }
@@ -129,24 +131,30 @@ namespace ObroTia.Server
                 foreach (var other in connections.ToList()) Send(other, c.id + "°" + r);
         }
 
-        /// <summary>One record in one frame.</summary>
-        bool Send(Connection c, string record)
+        /// <summary>
+        /// One record in one frame, queued for the connection's writer: whoever holds the state's
+        /// lock never waits for a client that is not reading just then.
+        /// </summary>
+        void Send(Connection c, string record)
         {
             byte[] frame = Frame(record);
             if (frame == null)
-            {
                 Console.Error.WriteLine("record too long for a frame, not sent: " + record.Substring(0, 40));
-                return true;
-            }
+            else if (!c.outbox.IsAddingCompleted)
+                c.outbox.Add(frame);
+        }
+
+        /// <summary>Writes the connection's frames in order until it is dropped or fails.</summary>
+        void WriteLoop(Connection c)
+        {
             try
             {
-                c.stream.Write(frame, 0, frame.Length);
-                return true;
+                foreach (byte[] frame in c.outbox.GetConsumingEnumerable())
+                    c.stream.Write(frame, 0, frame.Length);
             }
             catch
             {
-                Drop(c);
-                return false;
+                lock (State) Drop(c);
             }
         }
 
@@ -172,6 +180,7 @@ namespace ObroTia.Server
         void Drop(Connection c)
         {
             if (connections.Remove(c)) Console.WriteLine("client " + c.id + " gone");
+            c.outbox.CompleteAdding();
             try { c.client.Close(); } catch { }
         }
 
@@ -180,6 +189,7 @@ namespace ObroTia.Server
             public int id;
             public TcpClient client;
             public NetworkStream stream;
+            public readonly BlockingCollection<byte[]> outbox = new BlockingCollection<byte[]>();
         }
     }
 }

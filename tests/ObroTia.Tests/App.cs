@@ -32,12 +32,12 @@ namespace ObroTia.Tests
 
             Login login = null;
             Until(() => (login = OpenForms().OfType<Login>().FirstOrDefault()) != null && login.IsHandleCreated, "login dialog");
-            login.Invoke(new MethodInvoker(() =>
+            On(login, () =>
             {
                 Get<TextBox>(login, "tbxUser").Text = User;
                 Get<TextBox>(login, "tbxPasswort").Text = Password;
                 Get<Button>(login, "btnAnmelden").PerformClick();
-            }));
+            });
             MainForm main = null;
             Until(() => (main = OpenForms().OfType<MainForm>().FirstOrDefault()) != null && main.IsHandleCreated, "main window");
             Main = main;
@@ -52,9 +52,8 @@ namespace ObroTia.Tests
         {
             var etb = Ui(() => SANobjects.ETB);
             Server.Reset();
-            int staff;
-            lock (Server.State) staff = Server.State.personal.Count;
-            Until(() => Ui(() => SANobjects.ETB != etb && SANobjects.einsatzkräfte.Count == staff && SANobjects.KMeinsatzabschnitte.Count == Server.State.einsatzabschnitte.Count), "the seed's lists");
+            int[] counts = this.Lese(s => new[] { s.personal.Count, s.einsatzabschnitte.Count });
+            Until(() => Ui(() => SANobjects.ETB != etb && SANobjects.einsatzkräfte.Count == counts[0] && SANobjects.KMeinsatzabschnitte.Count == counts[1]), "the seed's lists");
         }
 
         public void Dispose()
@@ -78,24 +77,56 @@ namespace ObroTia.Tests
         }
 
         /// <summary>
-        /// Runs f on the UI thread. A UI thread that does not answer within 30 seconds is held by
-        /// a dialog nobody answers: the test fails and names the open windows, instead of hanging.
+        /// Runs f on the thread of c (the UI thread, or the own thread of a prompt such as
+        /// Patientenzuweisung). A thread that does not answer within 30 seconds is held by a dialog
+        /// nobody answers: the test fails and names the open windows, instead of hanging.
         /// </summary>
-        public T Ui<T>(Func<T> f)
+        public static T On<T>(Control c, Func<T> f)
         {
-            if (!Main.InvokeRequired) return f();
-            IAsyncResult r = Main.BeginInvoke(f);
+            if (!c.InvokeRequired) return f();
+            IAsyncResult r = c.BeginInvoke(f);
             if (!r.AsyncWaitHandle.WaitOne(30000))
-                throw new TimeoutException("the UI thread is blocked; open: " + string.Join(", ", OpenForms().Select(x => x.GetType().Name + " '" + x.Text + "'")));
-            return (T)Main.EndInvoke(r);
+                throw new TimeoutException("the UI thread is blocked; open: " + OpenWindows());
+            return (T)c.EndInvoke(r);
         }
 
-        public void Ui(Action a) { Ui(() => { a(); return 0; }); }
+        public static void On(Control c, Action a) { On(c, () => { a(); return 0; }); }
 
-        /// <summary>Clicks without waiting, for buttons that open a modal dialog.</summary>
-        public void Click(Control form, string button)
+        public T Ui<T>(Func<T> f) { return On(Main, f); }
+
+        public void Ui(Action a) { On(Main, a); }
+
+        private static string OpenWindows()
         {
-            Main.BeginInvoke(new MethodInvoker(() => Get<Button>(form, button).PerformClick()));
+            return string.Join(", ", OpenForms().Select(x => x.GetType().Name + " '" + x.Text + "'"));
+        }
+
+        /// <summary>
+        /// Clicks without waiting, for buttons that open a modal dialog: once the button can take a
+        /// click (shown and enabled) and ready, which may choose what the click acts on, holds, both
+        /// in the same step on the UI thread as the click, so no record that arrives in between
+        /// undoes the choice.
+        /// </summary>
+        public void Click(Control form, string button, Func<bool> ready = null)
+        {
+            Until(() =>
+            {
+                var checkedOnce = new ManualResetEvent(false);
+                bool click = false;
+                Exception error = null;
+                form.BeginInvoke(new MethodInvoker(() =>
+                {
+                    Button b = null;
+                    try { click = (ready == null || ready()) && (b = Get<Button>(form, button)).CanSelect; }
+                    catch (Exception e) { error = e; }
+                    checkedOnce.Set();
+                    if (click) b.PerformClick();
+                }));
+                if (!checkedOnce.WaitOne(30000))
+                    throw new TimeoutException("the UI thread is blocked; open: " + OpenWindows());
+                if (error != null) throw new InvalidOperationException("before clicking " + button, error);
+                return click;
+            }, button + " ready for a click");
         }
 
         /// <summary>Waits for an open window of type T (a modal dialog, say) and returns it.</summary>
@@ -106,9 +137,10 @@ namespace ObroTia.Tests
             return f;
         }
 
+        /// <summary>Looks the control up on the thread of root, where its controls are changed.</summary>
         public static T Get<T>(Control root, string name) where T : Control
         {
-            return (T)root.Controls.Find(name, true).Single();
+            return On(root, () => (T)root.Controls.Find(name, true).Single());
         }
     }
 

@@ -30,21 +30,24 @@ namespace ObroTia.Tests
 
                     ListViewItem item = null;
                     App.Until(() => (item = app.Ui(() => list.Items.Cast<ListViewItem>().FirstOrDefault(x => x.SubItems[4].Text == "Lage " + tag))) != null, "new entry in the list");
-                    ETBeintrag entry;
-                    lock (app.Server.State) entry = app.Server.State.ETB.Single(x => x.ereignis == "Lage " + tag);
+                    ETBeintrag entry = app.Lese(s => s.ETB.Single(x => x.ereignis == "Lage " + tag));
                     Assert.Equal(entry.id.ToString(), app.Ui(() => item.Text));
                     Assert.Equal(entry.zeit.ToString("dd.MM.yyyy - HH:mm:ss"), app.Ui(() => item.SubItems[1].Text));
                     Assert.Equal(App.User, app.Ui(() => item.SubItems[3].Text));
                     other.Wait("41", r => r[2].Contains("Lage " + tag));
 
-                    app.Ui(() => item.Selected = true);
-                    app.Click(etb, "btnBemerkung");
+                    app.Click(etb, "btnBemerkung", () =>
+                    {
+                        item = list.Items.Cast<ListViewItem>().FirstOrDefault(x => x.Text == entry.id.ToString());
+                        if (item != null) item.Selected = true;
+                        return item != null;
+                    });
                     eingabe = app.Dialog<ETBeingabe>();
                     Assert.Equal(entry.id.ToString(), app.Ui(() => App.Get<TextBox>(eingabe, "tbxID").Text));
                     app.Ui(() => App.Get<TextBox>(eingabe, "tbxBemerkung").Text = "erledigt " + tag);
                     app.Click(eingabe, "btnSave");
                     other.Wait("41", r => r[2].Contains("erledigt " + tag));
-                    lock (app.Server.State) Assert.Equal("erledigt " + tag, app.Server.State.ETB.Single(x => x.id == entry.id).bemerkung);
+                    Assert.Equal("erledigt " + tag, app.Lese(s => s.ETB.Single(x => x.id == entry.id).bemerkung));
                 }
             }
             finally

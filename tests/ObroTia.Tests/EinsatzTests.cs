@@ -43,17 +43,16 @@ namespace ObroTia.Tests
         /// <summary>btnEstatus, im Dialog wählen, Übernehmen.</summary>
         private void StatusDialog(int emid, int status, int zoTyp, int zo, string zoText = "")
         {
-            app.Markieren(emid);
-            app.Click(app.Main, "btnEstatus");
+            app.Click(app.Main, "btnEstatus", () => app.Markieren(emid));
             StatusZielort d = app.Dialog<StatusZielort>();
-            d.Invoke(new MethodInvoker(() =>
+            App.On(d, () =>
             {
                 if (status >= 0) App.Get<ComboBox>(d, "cobxStatus").SelectedIndex = status;
                 d.cobxZOtyp.SelectedIndex = zoTyp;
                 if (zoTyp == 2) d.tbxZO.Text = zoText;
                 else if (zoTyp >= 0) d.cobxZO.SelectedIndex = zo;
                 App.Get<Button>(d, "btnOK").PerformClick();
-            }));
+            });
         }
 
         private int Status(int emid) { return app.Lese(s => s.einsatzmittel.Find(x => x.id == emid).status); }
@@ -169,14 +168,14 @@ namespace ObroTia.Tests
             Patientenzuweisung erste = app.Dialog<Patientenzuweisung>();
             Assert.Equal(3, Status(5));
             // Zuweisen ohne Patienten: der Server lehnt wieder ab, und ein neuer Dialog fragt erneut.
-            erste.BeginInvoke(new MethodInvoker(() => App.Get<Button>(erste, "btnZuweisen").PerformClick()));
+            app.Click(erste, "btnZuweisen");
             Patientenzuweisung pz = null;
             App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != erste, "neue Frage nach Patienten");
             Assert.Equal(3, Status(5));
-            pz.BeginInvoke(new MethodInvoker(() => App.Get<Button>(pz, "btnNewPat").PerformClick()));
+            app.Click(pz, "btnNewPat");
             app.PatientSpeichern("Lang", "Eva", 0);
-            App.Until(() => (bool)pz.Invoke(new System.Func<bool>(() => pz.cobxP1.SelectedItem != null)), "neuer Patient in der Zuweisung");
-            pz.Invoke(new MethodInvoker(() => App.Get<Button>(pz, "btnZuweisen").PerformClick()));
+            App.Until(() => App.On(pz, () => pz.cobxP1.SelectedItem != null), "neuer Patient in der Zuweisung");
+            App.On(pz, () => App.Get<Button>(pz, "btnZuweisen").PerformClick());
             App.Until(() => Status(5) == 7, "Status 7 beim Server");
             int pid = app.Patient("Lang").id;
             Assert.Equal(new[] { 5 }, app.Lese(s => s.links[pid].EMids.ToArray()));
@@ -191,14 +190,14 @@ namespace ObroTia.Tests
             app.NeuerPatient("Becker", "Tom", 1);
             StatusDialog(2, 7, -1, -1);
             Patientenzuweisung pz = app.Dialog<Patientenzuweisung>();
-            Assert.Equal(new[] { "Becker, Tom" }, (string[])pz.Invoke(new System.Func<string[]>(() => pz.cobxP1.Items.Cast<object>().Select(x => x.ToString()).ToArray())));
-            pz.Invoke(new MethodInvoker(pz.Close));
+            Assert.Equal(new[] { "Becker, Tom" }, App.On(pz, () => pz.cobxP1.Items.Cast<object>().Select(x => x.ToString()).ToArray()));
+            App.On(pz, pz.Close);
 
             app.NeuerEinsatz("Steg Ost");
             app.Zuweisen(3);
             StatusDialog(3, 7, -1, -1);
-            App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != null && (int)pz.Invoke(new System.Func<int>(() => pz.cobxP1.Items.Count)) == 0, "Frage ohne Patienten des anderen Einsatzes");
-            pz.Invoke(new MethodInvoker(pz.Close));
+            App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != null && App.On(pz, () => pz.cobxP1.Items.Count) == 0, "Frage ohne Patienten des anderen Einsatzes");
+            App.On(pz, pz.Close);
         }
 
         [Fact]
@@ -212,12 +211,12 @@ namespace ObroTia.Tests
             Transportziel tz = app.Dialog<Transportziel>();
             Assert.Equal(3, Status(1));
             int kh = app.Lese(s => s.krankenhäuser[0].id);
-            tz.Invoke(new MethodInvoker(() =>
+            App.On(tz, () =>
             {
                 tz.cobxZOtyp.SelectedIndex = 1;
                 tz.cobxZO.SelectedIndex = 0;
                 App.Get<Button>(tz, "btnSetzen").PerformClick();
-            }));
+            });
             App.Until(() => Status(1) == 7, "Status 7 beim Server");
             Assert.Equal(kh, app.Zeile(id, 1).ZOid);
         }

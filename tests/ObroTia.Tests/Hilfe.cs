@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using ObroTia.Server;
 
@@ -23,9 +24,13 @@ namespace ObroTia.Tests
             app.Ui(() => Auslösen(app.Main, "OnKeyDown", new KeyEventArgs(k)));
         }
 
+        /// <summary>Liest den Zustand des Servers unter seiner Sperre; wer sie 30 Sekunden nicht bekommt, scheitert.</summary>
         public static T Lese<T>(this App app, Func<ServerState, T> f)
         {
-            lock (app.Server.State) return f(app.Server.State);
+            ServerState s = app.Server.State;
+            if (!Monitor.TryEnter(s, 30000)) throw new TimeoutException("the server's state stays locked");
+            try { return f(s); }
+            finally { Monitor.Exit(s); }
         }
 
         public static lbxItemEinsatzmittel Zeile(this App app, int eid, int emid)
@@ -39,15 +44,16 @@ namespace ObroTia.Tests
             app.Ruhe();
             app.Ui(() => app.C<TabControl>("tabMain").SelectedTab = app.C<TabPage>("tabEinsatz"));
             App.Until(() => app.Ui(() => app.C<Button>("btnNewEinsatz").CanSelect), "Tab Einsatz");
-            app.Taste(Keys.F2);
+            // F2, Eingabe und F12 in einem Schritt: kein Datensatz kommt dazwischen.
             app.Ui(() =>
             {
+                app.Taste(Keys.F2);
                 app.C<TextBox>("tbxEinsatzort").Text = objekt;
                 app.C<TextBox>("tbxStraße").Text = "Uferweg 3";
                 app.C<TextBox>("tbxOrt").Text = "Lindenau";
                 app.C<TextBox>("tbxMelder").Text = "Ordner Kurt";
+                app.Taste(Keys.F12);
             });
-            app.Taste(Keys.F12);
             int id = 0;
             App.Until(() => int.TryParse(app.Ui(() => app.C<TextBox>("tbxID").Text), out id) && id > 0, "ID des neuen Einsatzes");
             return id;
@@ -87,11 +93,11 @@ namespace ObroTia.Tests
         {
             app.Click(app.Main, "btnEMadd");
             Einsatzmittelauswahl d = app.Dialog<Einsatzmittelauswahl>();
-            d.Invoke(new MethodInvoker(() =>
+            App.On(d, () =>
             {
                 foreach (ListViewItem i in d.lvEinsatzmittel.Items) i.Selected = ids.Contains(int.Parse(i.Name));
                 App.Get<Button>(d, "btnZuweisen").PerformClick();
-            }));
+            });
             App.Until(() => app.Ui(() => ids.All(id => MainForm.dataEinsazmittel.Exists(x => x.id == id && x.status == 3))), "zugewiesene Einsatzmittel in der Liste");
         }
 
@@ -103,29 +109,28 @@ namespace ObroTia.Tests
             App.Until(() => app.Ui(() => MainForm.einsatz != vorher), "Datensatz 10");
         }
 
-        /// <summary>Einsatzmittel in der Liste des Einsatzes markieren.</summary>
-        public static void Markieren(this App app, int emid)
+        /// <summary>Einsatzmittel in der Liste des Einsatzes markieren (auf dem UI-Thread); false, solange es dort fehlt.</summary>
+        public static bool Markieren(this App app, int emid)
         {
-            app.Ui(() =>
-            {
-                ListView lv = app.C<ListView>("lviEinsatzmittel");
-                lv.SelectedItems.Clear();
-                lv.Items[emid.ToString()].Selected = true;
-            });
+            ListView lv = app.C<ListView>("lviEinsatzmittel");
+            lv.SelectedItems.Clear();
+            ListViewItem i = lv.Items[emid.ToString()];
+            if (i != null) i.Selected = true;
+            return i != null;
         }
 
         /// <summary>Füllt den offenen Patientendialog und speichert.</summary>
         public static void PatientSpeichern(this App app, string name, string vorname, int triage)
         {
             PatientEdit pe = app.Dialog<PatientEdit>();
-            pe.Invoke(new MethodInvoker(() =>
+            App.On(pe, () =>
             {
                 App.Get<TextBox>(pe, "tbxName").Text = name;
                 App.Get<TextBox>(pe, "tbxVorname").Text = vorname;
                 App.Get<TextBox>(pe, "tbxGeburtsdatum").Text = "15.03.1985";
                 App.Get<ComboBox>(pe, "cobxTriage").SelectedIndex = triage;
                 App.Get<Button>(pe, "btnSpeichern").PerformClick();
-            }));
+            });
         }
 
         public static Patient Patient(this App app, string name)
@@ -145,12 +150,12 @@ namespace ObroTia.Tests
             Einsatz vorher = app.Ui(() => MainForm.einsatz);
             app.Click(app.Main, "btnEnewPat");
             EMzuweisenADD z = app.Dialog<EMzuweisenADD>();
-            z.Invoke(new MethodInvoker(() =>
+            App.On(z, () =>
             {
                 ComboBox[] boxen = { z.cobxEM1, z.cobxEM2, z.cobxEM3 };
                 for (int i = 0; i < ems.Length; i++) boxen[i].SelectedItem = MainForm.dataEinsazmittel.Find(x => x.id == ems[i]);
                 App.Get<Button>(z, "btnSpeichern").PerformClick();
-            }));
+            });
             app.PatientSpeichern(name, vorname, 2);
             Patient p = app.Warten(name);
             App.Until(() => app.Ui(() => MainForm.einsatz != vorher && app.C<ListBox>("lbxPatienten").Items.Cast<lbxItemPatient>().Any(x => x.id == p.id)), "Patient in der Liste des Einsatzes");
@@ -161,11 +166,11 @@ namespace ObroTia.Tests
         public static void AusListe(this App app, int pid)
         {
             Patientenliste pl = app.Dialog<Patientenliste>();
-            pl.Invoke(new MethodInvoker(() =>
+            App.On(pl, () =>
             {
                 pl.lviPat.Items.Cast<ListViewItem>().Single(x => x.Text == pid.ToString()).Selected = true;
                 App.Get<Button>(pl, "btnÜbernehmen").PerformClick();
-            }));
+            });
         }
 
         /// <summary>
@@ -180,17 +185,17 @@ namespace ObroTia.Tests
             App.Until(() => app.Ui(() => SANobjects.versorgung != vorher), "Antwort auf 20");
         }
 
-        /// <summary>Versorgungsstelle im Tab MedicalCenter wählen.</summary>
-        public static void Station(this App app, int mcid)
+        /// <summary>Nach Ruhe() der Knopf der Station im Tab MedicalCenter, die im selben Schritt gewählt wird.</summary>
+        public static void InStation(this App app, int mcid, string knopf)
         {
             app.Ruhe();
-            app.Ui(() =>
+            app.Click(app.Main, knopf, () =>
             {
                 app.C<TabControl>("tabMain").SelectedTab = app.C<TabPage>("tabMedicalCenter");
                 ListBox lbx = app.C<ListBox>("M_lbxMC");
-                lbx.SelectedItem = lbx.Items.Cast<MedicalCenter>().Single(x => x.id == mcid);
+                lbx.SelectedItem = lbx.Items.Cast<MedicalCenter>().SingleOrDefault(x => x.id == mcid);
+                return lbx.SelectedItem != null;
             });
-            App.Until(() => app.Ui(() => app.C<Button>("btnMPatAdd").CanSelect), "Tab MedicalCenter");
         }
 
         /// <summary>Der Patient in einer Liste der Station (M_lbxRot, M_lbxGelb, m_lbxGrün, M_lbxEntlassen), oder null.</summary>
@@ -207,8 +212,7 @@ namespace ObroTia.Tests
         /// <summary>btnMPatAdd in der gewählten Station.</summary>
         public static void Stationspatient(this App app, int mcid, string name, int triage)
         {
-            app.Station(mcid);
-            app.Click(app.Main, "btnMPatAdd");
+            app.InStation(mcid, "btnMPatAdd");
             app.PatientSpeichern(name, "Ina", triage);
             app.WartenInListe(new[] { "M_lbxRot", "M_lbxGelb", "m_lbxGrün" }[triage], name);
         }

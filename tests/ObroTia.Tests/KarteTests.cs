@@ -41,15 +41,13 @@ namespace ObroTia.Tests
         /// <summary>Ids der Versorgungsstellen mit Position, die sel auswählt, laut Server.</summary>
         private int[] Erwartet(System.Func<MedicalCenter, bool> sel)
         {
-            lock (app.Server.State)
-                return app.Server.State.versorgung.Where(x => sel(x) && x.xPos != 0 && x.yPos != 0).Select(x => x.id).OrderBy(x => x).ToArray();
+            return app.Lese(s => s.versorgung.Where(x => sel(x) && x.xPos != 0 && x.yPos != 0).Select(x => x.id).OrderBy(x => x).ToArray());
         }
 
         /// <summary>Ids der Einsatzmittel im Status 1 mit Position, laut Server.</summary>
         private int[] Frei()
         {
-            lock (app.Server.State)
-                return app.Server.State.einsatzmittel.Where(x => x.status == 1 && x.xPos != 0 && x.yPos != 0).Select(x => x.id).OrderBy(x => x).ToArray();
+            return app.Lese(s => s.einsatzmittel.Where(x => x.status == 1 && x.xPos != 0 && x.yPos != 0).Select(x => x.id).OrderBy(x => x).ToArray());
         }
 
         /// <summary>
@@ -89,12 +87,8 @@ namespace ObroTia.Tests
         [Fact]
         public void OnlyUnitsInStatus1WithPositionGetAMarkerAndTheOpenMapFollows()
         {
-            int mitPos, ohnePos;
-            lock (app.Server.State)
-            {
-                mitPos = app.Server.State.einsatzmittel.First(x => x.status == 1 && x.xPos != 0 && x.yPos != 0).id;
-                ohnePos = app.Server.State.einsatzmittel.First(x => x.status == 2 && (x.xPos == 0 || x.yPos == 0)).id;
-            }
+            int mitPos = app.Lese(s => s.einsatzmittel.First(x => x.status == 1 && x.xPos != 0 && x.yPos != 0).id);
+            int ohnePos = app.Lese(s => s.einsatzmittel.First(x => x.status == 2 && (x.xPos == 0 || x.yPos == 0)).id);
             GIS k = OpenMap();
             try
             {

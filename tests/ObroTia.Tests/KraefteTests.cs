@@ -68,10 +68,7 @@ namespace ObroTia.Tests
                 int mc = NewStation(k, a, Unique("Station"));
                 int em = NewUnit(k, a, Unique("Trupp"));
                 int p = NewPerson(k, Unique("Meier"), a, 7);
-                View(k, false);
-
-                app.Ui(() => Select(k, 1, a));
-                app.Click(k, "btnAD_T0");
+                app.Click(k, "btnAD_T0", () => { View(k, false); return Select(k, 1, a); });
                 AbschnittÄndern d = app.Dialog<AbschnittÄndern>();
                 app.Ui(() =>
                 {
@@ -83,11 +80,8 @@ namespace ObroTia.Tests
 
                 App.Until(() => app.Ui(() => Node(k, 1, a) == null && Node(k, 2, em)?.Parent.Parent == Node(k, 1, b)
                     && Node(k, 3, mc)?.Parent.Parent == Node(k, 1, b)), "members under the chosen section in the tree");
-                lock (app.Server.State)
-                {
-                    Assert.DoesNotContain(app.Server.State.einsatzabschnitte, x => x.id == a);
-                    Assert.Equal(b, app.Server.State.personal.Single(x => x.id == p).einsatzabschnitt);
-                }
+                Assert.DoesNotContain(app.Lese(s => s.einsatzabschnitte.ToList()), x => x.id == a);
+                Assert.Equal(b, app.Lese(s => s.personal.Single(x => x.id == p).einsatzabschnitt));
                 Assert.Equal(b, app.Ui(() => SANobjects.einsatzkräfte.Single(x => x.id == p).einsatzabschnitt));
             }
             finally { Close(k); }
@@ -143,7 +137,7 @@ namespace ObroTia.Tests
                     App.Get<Button>(k, "btnSave_T3").PerformClick();
                 });
                 App.Until(() => app.Ui(() => StaffGroup(k, p) == SectionText(b)), "person under the new section");
-                lock (app.Server.State) Assert.Equal(b, app.Server.State.personal.Single(x => x.id == p).einsatzabschnitt);
+                Assert.Equal(b, app.Lese(s => s.personal.Single(x => x.id == p).einsatzabschnitt));
             }
             finally { Close(k); }
         }
@@ -202,9 +196,10 @@ namespace ObroTia.Tests
             return All(App.Get<TreeView>(k, "trvAbschnitte").Nodes).FirstOrDefault(x => ((treeValues)x.Tag).type == type && ((treeValues)x.Tag).id == id);
         }
 
-        private static void Select(Kräftemanagement k, int type, int id)
+        /// <summary>Selects the node; false while the tree does not hold it.</summary>
+        private static bool Select(Kräftemanagement k, int type, int id)
         {
-            App.Get<TreeView>(k, "trvAbschnitte").SelectedNode = Node(k, type, id);
+            return (App.Get<TreeView>(k, "trvAbschnitte").SelectedNode = Node(k, type, id)) != null;
         }
 
         private static string SectionText(int id)

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -18,26 +19,33 @@ namespace ObroTia.Tests
             return app.Ui(() => app.C<ListBox>("lbxPatienten").Items.Cast<lbxItemPatient>().Any(x => x.id == pid));
         }
 
-        private void PatientMarkieren(int pid)
+        /// <summary>Markiert den Patienten in der Liste des Einsatzes; false, solange er dort fehlt.</summary>
+        private bool PatientMarkieren(int pid)
         {
-            app.Ui(() =>
+            ListBox lbx = app.C<ListBox>("lbxPatienten");
+            lbxItemPatient p = lbx.Items.Cast<lbxItemPatient>().SingleOrDefault(x => x.id == pid);
+            lbx.SelectedItem = p;
+            return p != null;
+        }
+
+        /// <summary>Markiert den Patienten in einer Liste der Station; false, solange er dort fehlt.</summary>
+        private Func<bool> InStationMarkieren(string liste, string name)
+        {
+            return () =>
             {
-                ListBox lbx = app.C<ListBox>("lbxPatienten");
-                lbx.SelectedItem = lbx.Items.Cast<lbxItemPatient>().Single(x => x.id == pid);
-            });
+                ListBox l = app.C<ListBox>(liste);
+                Patient p = l.Items.Cast<Patient>().SingleOrDefault(x => x.name == name);
+                l.SelectedItem = p;
+                return p != null;
+            };
         }
 
-        private void InStationMarkieren(string liste, string name)
+        /// <summary>Markiert und öffnet den Patientendialog über den Knopf, dann wartet es, bis Datensatz 18 ihn gefüllt hat.</summary>
+        private PatientEdit Bearbeiten(string knopf, int pid, string name, Func<bool> markieren)
         {
-            app.Ui(() => { ListBox l = app.C<ListBox>(liste); l.SelectedItem = l.Items.Cast<Patient>().Single(x => x.name == name); });
-        }
-
-        /// <summary>Öffnet den Patientendialog über den Knopf und wartet, bis Datensatz 18 ihn gefüllt hat.</summary>
-        private PatientEdit Bearbeiten(string knopf, int pid, string name)
-        {
-            app.Click(app.Main, knopf);
+            app.Click(app.Main, knopf, markieren);
             PatientEdit pe = app.Dialog<PatientEdit>();
-            App.Until(() => (bool)pe.Invoke(new System.Func<bool>(() => pe.lblID.Text == pid.ToString() && pe.tbxName.Text == name)), "geladener Patient");
+            App.Until(() => App.On(pe, () => pe.lblID.Text == pid.ToString() && pe.tbxName.Text == name), "geladener Patient");
             return pe;
         }
 
@@ -64,7 +72,7 @@ namespace ObroTia.Tests
             app.Zuweisen(5);
             app.Click(app.Main, "btnEbekPat");
             EMzuweisenADD z = app.Dialog<EMzuweisenADD>();
-            z.Invoke(new MethodInvoker(() => App.Get<Button>(z, "btnSpeichern").PerformClick()));
+            App.On(z, () => App.Get<Button>(z, "btnSpeichern").PerformClick());
             app.AusListe(p.id);
             App.Until(() => ImEinsatz(p.id), "Patient im zweiten Einsatz");
             Assert.Equal(eid + " | -1 | 5", Link(p.id));
@@ -76,12 +84,11 @@ namespace ObroTia.Tests
             app.NeuerEinsatz("Sprungturm");
             Patient p = app.NeuerPatient("Kurz", "Tim");
             app.NeuerPatient("Berg", "Ada");
-            PatientMarkieren(p.id);
-            PatientEdit pe = Bearbeiten("btnEPatEdit", p.id, "Kurz");
-            pe.Invoke(new MethodInvoker(() => { pe.tbxName.Text = "Falsch"; pe.Close(); }));
-            PatientMarkieren(p.id);
-            pe = Bearbeiten("btnEPatEdit", p.id, "Kurz");
-            pe.Invoke(new MethodInvoker(() => { pe.cobxTriage.SelectedIndex = 0; App.Get<Button>(pe, "btnSpeichern").PerformClick(); }));
+            PatientEdit pe = Bearbeiten("btnEPatEdit", p.id, "Kurz", () => PatientMarkieren(p.id));
+            App.On(pe, () => { pe.tbxName.Text = "Falsch"; pe.Close(); });
+            App.Until(() => app.Ui(() => !pe.Visible), "geschlossener Patientendialog");
+            pe = Bearbeiten("btnEPatEdit", p.id, "Kurz", () => PatientMarkieren(p.id));
+            App.On(pe, () => { pe.cobxTriage.SelectedIndex = 0; App.Get<Button>(pe, "btnSpeichern").PerformClick(); });
             App.Until(() => app.Patient("Kurz") != null && app.Patient("Kurz").einstufung == 1, "rote Einstufung beim Server");
         }
 
@@ -90,8 +97,7 @@ namespace ObroTia.Tests
         {
             app.NeuerEinsatz("Liegewiese");
             Patient p = app.NeuerPatient("Sommer", "Ben");
-            PatientMarkieren(p.id);
-            Assert.True(app.Ui(() => app.C<Button>("btnEEMzuweis").Enabled));
+            App.Until(() => app.Ui(() => PatientMarkieren(p.id) && app.C<Button>("btnEEMzuweis").Enabled), "markierter Patient");
             app.Taste(Keys.F2);
             Assert.Equal(new object[] { false, false, "" }, app.Ui(() => new object[] { app.C<Button>("btnEPatEdit").Enabled, app.C<Button>("btnEEMzuweis").Enabled, app.C<Label>("P_lblNAME").Text }));
         }
@@ -103,15 +109,14 @@ namespace ObroTia.Tests
             app.NeuerEinsatz("Kanu");
             app.Zuweisen(1, 2);
             Patient p = app.NeuerPatient("Vogt", "Jan", 1);
-            PatientMarkieren(p.id);
-            app.Click(app.Main, "btnEEMzuweis");
+            app.Click(app.Main, "btnEEMzuweis", () => PatientMarkieren(p.id));
             EMzuweisen z = app.Dialog<EMzuweisen>();
-            z.Invoke(new MethodInvoker(() =>
+            App.On(z, () =>
             {
                 Assert.Equal(1, ((lbxItemEinsatzmittel)z.cobxEM1.SelectedItem).id);
                 z.cobxEM2.SelectedItem = MainForm.dataEinsazmittel.Find(x => x.id == 2);
                 App.Get<Button>(z, "btnSpeichern").PerformClick();
-            }));
+            });
             App.Until(() => Link(p.id).EndsWith("| 1,2"), "zwei Einsatzmittel beim Server");
             App.Until(() => app.Ui(() => SANobjects.einsatzmittel.Find(x => x.id == 2).patient.Exists(x => x.id == p.id)), "Patient beim zweiten Einsatzmittel");
         }
@@ -137,8 +142,7 @@ namespace ObroTia.Tests
         {
             app.Stationspatient(1, "Wolf", 2);
             int pid = app.Patient("Wolf").id;
-            app.Station(2);
-            app.Click(app.Main, "btnMbekPat");
+            app.InStation(2, "btnMbekPat");
             app.AusListe(pid);
             app.WartenInListe("m_lbxGrün", "Wolf");
             Assert.Equal("0 | 2 | ", Link(pid));
@@ -148,8 +152,7 @@ namespace ObroTia.Tests
         public void Entlassen_verschiebt_den_Patienten_in_die_Liste_der_Entlassenen()
         {
             app.Stationspatient(1, "Specht", 0);
-            InStationMarkieren("M_lbxRot", "Specht");
-            app.Ui(() => app.C<Button>("btnMEntlassen").PerformClick());
+            app.Click(app.Main, "btnMEntlassen", InStationMarkieren("M_lbxRot", "Specht"));
             app.WartenInListe("M_lbxEntlassen", "Specht");
             Assert.Null(app.InListe("M_lbxRot", "Specht"));
             Assert.False(app.Patient("Specht").MCaktiv);
@@ -159,11 +162,9 @@ namespace ObroTia.Tests
         public void Entlassener_Patient_wird_wieder_aufgenommen()
         {
             app.Stationspatient(2, "Fink", 1);
-            InStationMarkieren("M_lbxGelb", "Fink");
-            app.Ui(() => app.C<Button>("btnMEntlassen").PerformClick());
+            app.Click(app.Main, "btnMEntlassen", InStationMarkieren("M_lbxGelb", "Fink"));
             app.WartenInListe("M_lbxEntlassen", "Fink");
-            InStationMarkieren("M_lbxEntlassen", "Fink");
-            app.Ui(() => app.C<Button>("btnMPatwieder").PerformClick());
+            app.Click(app.Main, "btnMPatwieder", InStationMarkieren("M_lbxEntlassen", "Fink"));
             app.WartenInListe("M_lbxGelb", "Fink");
             Assert.True(app.Patient("Fink").MCaktiv);
         }
@@ -173,9 +174,8 @@ namespace ObroTia.Tests
         {
             app.Stationspatient(1, "Adler", 0);
             int pid = app.Patient("Adler").id;
-            InStationMarkieren("M_lbxRot", "Adler");
-            PatientEdit pe = Bearbeiten("btnMPatedit", pid, "Adler");
-            pe.Invoke(new MethodInvoker(() => { pe.cobxTriage.SelectedIndex = 1; App.Get<Button>(pe, "btnSpeichern").PerformClick(); }));
+            PatientEdit pe = Bearbeiten("btnMPatedit", pid, "Adler", InStationMarkieren("M_lbxRot", "Adler"));
+            App.On(pe, () => { pe.cobxTriage.SelectedIndex = 1; App.Get<Button>(pe, "btnSpeichern").PerformClick(); });
             app.WartenInListe("M_lbxGelb", "Adler");
             App.Until(() => app.InListe("M_lbxRot", "Adler") == null, "Patient nicht mehr rot");
         }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ObroTia.Server;
 using Xunit;
 
 namespace ObroTia.Tests
@@ -23,7 +24,7 @@ namespace ObroTia.Tests
             Verlegen(pid);
             var dlg = app.Dialog<Transportanforderung>();
             App.Until(() => app.Ui(() => dlg.Pid == pid && App.Get<ComboBox>(dlg, "I_cobxStart").SelectedItem is MedicalCenter), "patient in the request dialog");
-            dlg.Invoke(new MethodInvoker(() =>
+            App.On(dlg, () =>
             {
                 if (typ == 1)
                 {
@@ -38,7 +39,7 @@ namespace ObroTia.Tests
                     App.Get<ComboBox>(dlg, "I_cobxQuali").SelectedIndex = 3;
                     App.Get<Button>(dlg, "I_btnAnfordern").PerformClick();
                 }
-            }));
+            });
 
             Transport t = ServerTransport(pid);
             Assert.Equal(new object[] { typ, 1, 1, typ == 1, typ == 1 ? -1 : 2, typ == 1 ? 0 : 3 },
@@ -51,14 +52,14 @@ namespace ObroTia.Tests
         {
             int tid = Request(1, NewStationPatient(0)); // no diagnosis chosen
             var edit = OpenEditor<Transport_ext>(tid);
-            edit.Invoke(new MethodInvoker(() =>
+            App.On(edit, () =>
             {
                 Assert.Equal("0 - ?", App.Get<Label>(edit, "E_lblSignal").Text);
                 Assert.True(App.Get<CheckBox>(edit, "cbxRTW").Checked);
                 Assert.False(App.Get<Button>(edit, "btnSave").Enabled);
                 App.Get<ComboBox>(edit, "cobxRTW").SelectedItem = SANobjects.rettungsmittel.Find(x => x.id == 1);
                 App.Get<Button>(edit, "btnSave").PerformClick();
-            }));
+            });
             App.Until(() => Row(tid) == "bestellt | Rettung Lindenau 83-1", "ordered transport in the list");
             CloseList();
         }
@@ -69,19 +70,15 @@ namespace ObroTia.Tests
             int emid = NewUnit();
             int tid = Request(2, NewStationPatient());
             var edit = OpenEditor<Transport_int>(tid);
-            edit.Invoke(new MethodInvoker(() =>
+            App.On(edit, () =>
             {
                 App.Get<ListView>(edit, "lvEinsatzmittel").Items[emid.ToString()].Selected = true;
                 App.Get<Button>(edit, "btnRMs7").PerformClick();
-            }));
-            App.Until(() => { lock (app.Server.State) return Find(tid).Eid != 0; }, "incident of the transport");
-            int eid;
-            lock (app.Server.State)
-            {
-                eid = Find(tid).Eid;
-                Assert.Equal(2, Find(tid).status);
-                Assert.Contains(emid, app.Server.State.einsätze.Find(x => x.id == eid).einsatzmittel);
-            }
+            });
+            App.Until(() => app.Lese(s => Find(s, tid).Eid != 0), "incident of the transport");
+            int eid = app.Lese(s => Find(s, tid).Eid);
+            Assert.Equal(2, app.Lese(s => Find(s, tid).status));
+            Assert.Contains(emid, app.Lese(s => s.einsätze.Find(x => x.id == eid).einsatzmittel.ToList()));
             App.Until(() => Row(tid) == "Einsatz erstellt | Eid: " + eid, "incident in the list");
             CloseList();
         }
@@ -91,15 +88,15 @@ namespace ObroTia.Tests
         {
             int tid = Request(2, NewStationPatient());
             var edit = OpenEditor<Transport_int>(tid);
-            edit.Invoke(new MethodInvoker(() =>
+            App.On(edit, () =>
             {
                 Assert.False(App.Get<Button>(edit, "btnSave").Enabled);
                 App.Get<CheckBox>(edit, "cbxInfo").Checked = true;
                 Assert.True(App.Get<Button>(edit, "btnSave").Enabled);
                 App.Get<Button>(edit, "btnSave").PerformClick();
-            }));
-            App.Until(() => { lock (app.Server.State) return Find(tid).ZOinfo; }, "saved transport");
-            lock (app.Server.State) Assert.Equal(new[] { 1, 0 }, new[] { Find(tid).status, Find(tid).Eid });
+            });
+            App.Until(() => app.Lese(s => Find(s, tid).ZOinfo), "saved transport");
+            Assert.Equal(new[] { 1, 0 }, app.Lese(s => new[] { Find(s, tid).status, Find(s, tid).Eid }));
             CloseList();
         }
 
@@ -112,13 +109,13 @@ namespace ObroTia.Tests
             int tid = Request(typ, pid);
             if (typ == 1) Send("58°" + tid + "°1°1°0°0°0°1°0°false°false°false°false°false°true°false°false°*");
             else Send("68°" + tid + "°1°2°°false°false°1°" + NewUnit() + "°");
-            App.Until(() => { lock (app.Server.State) return Find(tid).status == 2; }, "ordered transport");
+            App.Until(() => app.Lese(s => Find(s, tid).status == 2), "ordered transport");
 
             Assert.Equal(typ == 1 ? "Transport bestellt" : "Einsatz angelegt", Info(pid, "btnEMan"));
-            App.Until(() => { lock (app.Server.State) return typ == 1 ? Find(tid).status == 3 : app.Server.State.einsatzmittel.Find(x => x.id == UnitOf(tid)).status == 4; }, "arrival");
+            App.Until(() => app.Lese(s => typ == 1 ? Find(s, tid).status == 3 : s.einsatzmittel.Find(x => x.id == UnitOf(s, tid)).status == 4), "arrival");
             Assert.Equal(typ == 1 ? "Übergabe" : "Einsatz angelegt", Info(pid, "btnTrans"));
-            App.Until(() => { lock (app.Server.State) return Find(tid).status == 10; }, "transport begun");
-            lock (app.Server.State) Assert.False(app.Server.State.patienten.Find(x => x.id == pid).MCaktiv);
+            App.Until(() => app.Lese(s => Find(s, tid).status == 10), "transport begun");
+            Assert.False(app.Lese(s => s.patienten.Find(x => x.id == pid).MCaktiv));
         }
 
         // ------------------------------------------------------------------ rules
@@ -131,7 +128,7 @@ namespace ObroTia.Tests
             Assert.Equal("angefordert | RTH, NAW, RTW", Row(tid));
 
             Send("58°" + tid + "°1°2°0°0°0°0°0°false°false°true°true°false°true°false°false°*"); // no vehicle yet
-            App.Until(() => { lock (app.Server.State) return Find(tid).ZOid == 2; }, "saved without vehicle");
+            App.Until(() => app.Lese(s => Find(s, tid).ZOid == 2), "saved without vehicle");
             Assert.Equal("angefordert | RTH, NAW, RTW", Row(tid));
 
             Send("58°" + tid + "°1°2°5°0°0°2°0°false°false°true°true°false°true°false°false°*");
@@ -151,13 +148,12 @@ namespace ObroTia.Tests
             Assert.Equal("angefordert | Angefordert: " + MainForm.MEDqualifikationID2TXT_short(3), Row(tid));
 
             Send("68°" + tid + "°1°2°°false°false°1°" + emid + "°");
-            App.Until(() => { lock (app.Server.State) return Find(tid).Eid != 0; }, "incident");
-            int eid;
-            lock (app.Server.State) eid = Find(tid).Eid;
+            App.Until(() => app.Lese(s => Find(s, tid).Eid != 0), "incident");
+            int eid = app.Lese(s => Find(s, tid).Eid);
             App.Until(() => Row(tid) == "Einsatz erstellt | Eid: " + eid, "incident in the list");
 
             Send("70°" + eid + "°4°");
-            App.Until(() => { lock (app.Server.State) return app.Server.State.einsatzmittel.Find(x => x.id == emid).status == 4; }, "arrived");
+            App.Until(() => app.Lese(s => s.einsatzmittel.Find(x => x.id == emid).status == 4), "arrived");
             Assert.Equal("Einsatz erstellt | Eid: " + eid, Row(tid));
             Send("70°" + eid + "°7°");
             App.Until(() => Row(tid) == "abgeschlossen | Eid: " + eid, "done");
@@ -165,28 +161,21 @@ namespace ObroTia.Tests
 
         // ------------------------------------------------------------------ helpers
 
-        /// <summary>Clicks once the button can take a click (shown and enabled).</summary>
-        private void Click(Control form, string button)
-        {
-            App.Until(() => app.Ui(() => App.Get<Button>(form, button).CanSelect), button + " clickable");
-            app.Click(form, button);
-        }
-
         private static void Send(string msg) { MainForm.sendstring(MainForm.tcpIPconnectionID + "°" + msg); }
 
-        private Transport Find(int tid) { return app.Server.State.transporte.Find(x => x.Tid == tid); }
+        private static Transport Find(ServerState s, int tid) { return s.transporte.Find(x => x.Tid == tid); }
 
         private Transport ServerTransport(int pid)
         {
             Transport t = null;
-            App.Until(() => { lock (app.Server.State) return (t = app.Server.State.transporte.Find(x => x.Pid == pid)) != null; }, "transport on the server");
+            App.Until(() => (t = app.Lese(s => s.transporte.Find(x => x.Pid == pid))) != null, "transport on the server");
             App.Until(() => app.Ui(() => SANobjects.transport.Exists(x => x.Tid == t.Tid)), "transport in the client");
             return t;
         }
 
-        private int UnitOf(int tid)
+        private static int UnitOf(ServerState s, int tid)
         {
-            return app.Server.State.einsätze.Find(x => x.id == Find(tid).Eid).einsatzmittel[0];
+            return s.einsätze.Find(x => x.id == Find(s, tid).Eid).einsatzmittel[0];
         }
 
         /// <summary>A red patient in station 1, as the station's "new patient" sends it (32).</summary>
@@ -231,7 +220,7 @@ namespace ObroTia.Tests
         /// change brings the incident tab to the front).</summary>
         private void Verlegen(int pid)
         {
-            Func<bool> choose = () =>
+            app.Click(app.Main, "btnMVerlegen", () =>
             {
                 var tab = App.Get<TabControl>(app.Main, "tabMain");
                 tab.SelectedTab = tab.TabPages["tabMedicalCenter"];
@@ -241,10 +230,8 @@ namespace ObroTia.Tests
                 Patient p = rot.Items.Cast<Patient>().FirstOrDefault(x => x.id == pid);
                 if (p == null || (p.Tid != -1) != SANobjects.transport.Exists(x => x.Pid == pid)) return false;
                 rot.SelectedItem = p;
-                return App.Get<Button>(app.Main, "btnMVerlegen").CanSelect;
-            };
-            App.Until(() => app.Ui(choose), "patient chosen in the station");
-            app.Main.BeginInvoke(new MethodInvoker(() => { if (choose()) App.Get<Button>(app.Main, "btnMVerlegen").PerformClick(); }));
+                return true;
+            });
         }
 
         /// <summary>Opens Transportinfo for the patient (69), clicks one of its buttons (or closes it)
@@ -255,7 +242,7 @@ namespace ObroTia.Tests
             var info = app.Dialog<Transportinfo>();
             App.Until(() => app.Ui(() => App.Get<Button>(info, button).Enabled), button + " enabled");
             string status = app.Ui(() => App.Get<Label>(info, label).Text);
-            info.Invoke(new MethodInvoker(() => { if (click) App.Get<Button>(info, button).PerformClick(); else info.Close(); }));
+            App.On(info, () => { if (click) App.Get<Button>(info, button).PerformClick(); else info.Close(); });
             App.Until(() => app.Ui(() => !info.Visible), "info closed");
             return status;
         }
@@ -263,11 +250,14 @@ namespace ObroTia.Tests
         /// <summary>Opens the transport list (btnTransport), chooses the transport and its editor (57).</summary>
         private T OpenEditor<T>(int tid) where T : Form
         {
-            Click(app.Main, "btnTransport");
+            app.Click(app.Main, "btnTransport");
             var list = app.Dialog<Transportbearbeitung>();
-            list.Invoke(new MethodInvoker(() =>
-                App.Get<ListView>(list, "lviTransporte").Items.Cast<ListViewItem>().First(x => x.Text == tid.ToString()).Selected = true));
-            Click(list, "btnEdit");
+            app.Click(list, "btnEdit", () =>
+            {
+                ListViewItem row = App.Get<ListView>(list, "lviTransporte").Items.Cast<ListViewItem>().FirstOrDefault(x => x.Text == tid.ToString());
+                if (row != null) row.Selected = true;
+                return row != null;
+            });
             T edit = app.Dialog<T>();
             App.Until(() => app.Ui(() => ((Transport)edit.GetType().GetField("t").GetValue(edit)).Tid == tid), "transport in the editor");
             return edit;
@@ -277,7 +267,7 @@ namespace ObroTia.Tests
         {
             var list = app.Dialog<Transportbearbeitung>();
             App.Until(() => app.Ui(() => !Application.OpenForms.Cast<Form>().Any(x => x.Visible && (x is Transport_ext || x is Transport_int))), "editor closed");
-            list.Invoke(new MethodInvoker(list.Close));
+            App.On(list, list.Close);
         }
 
         /// <summary>Status and vehicle columns of the transport's row in the transport list.</summary>
