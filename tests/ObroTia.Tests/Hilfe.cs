@@ -59,9 +59,10 @@ namespace ObroTia.Tests
             return id;
         }
 
-        /// <summary>ID eintippen und Enter.</summary>
+        /// <summary>ID eintippen und Enter, wenn alle früheren Antworten da sind.</summary>
         public static void Öffnen(this App app, int eid)
         {
+            app.Ruhe();
             Einsatz vorher = app.Ui(() => MainForm.einsatz);
             app.Ui(() =>
             {
