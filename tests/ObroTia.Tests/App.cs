@@ -30,8 +30,10 @@ namespace ObroTia.Tests
             ui.IsBackground = true;
             ui.Start();
 
+            // Mono names the thread of a window only after its handle exists: until then
+            // InvokeRequired says false here, and a step would run on this thread beside the UI's.
             Login login = null;
-            Until(() => (login = OpenForms().OfType<Login>().FirstOrDefault()) != null && login.IsHandleCreated, "login dialog");
+            Until(() => (login = OpenForms().OfType<Login>().FirstOrDefault()) != null && login.InvokeRequired, "login dialog");
             On(login, () =>
             {
                 Get<TextBox>(login, "tbxUser").Text = User;
@@ -39,7 +41,7 @@ namespace ObroTia.Tests
                 Get<Button>(login, "btnAnmelden").PerformClick();
             });
             MainForm main = null;
-            Until(() => (main = OpenForms().OfType<MainForm>().FirstOrDefault()) != null && main.IsHandleCreated, "main window");
+            Until(() => (main = OpenForms().OfType<MainForm>().FirstOrDefault()) != null && main.InvokeRequired, "main window");
             Main = main;
             Until(() => Ui(() => MainForm.tcpIPconnectionID > 0 && SANobjects.einsatzkräfte.Count > 0), "welcome and lists");
         }
@@ -129,11 +131,11 @@ namespace ObroTia.Tests
             }, button + " ready for a click");
         }
 
-        /// <summary>Waits for an open window of type T (a modal dialog, say) and returns it.</summary>
+        /// <summary>Waits for an open window of type T (a modal dialog, say), whose thread is known, and returns it.</summary>
         public T Dialog<T>() where T : Form
         {
             T f = null;
-            Until(() => (f = Ui(() => OpenForms().OfType<T>().FirstOrDefault(x => x.Visible))) != null, typeof(T).Name);
+            Until(() => (f = Ui(() => OpenForms().OfType<T>().FirstOrDefault(x => x.Visible))) != null && f.InvokeRequired, typeof(T).Name);
             return f;
         }
 
