@@ -58,9 +58,14 @@ namespace ObroTia.Tests
             Until(() => Ui(() => SANobjects.ETB != etb && SANobjects.einsatzkräfte.Count == counts[0] && SANobjects.KMeinsatzabschnitte.Count == counts[1]), "the seed's lists");
         }
 
+        /// <summary>
+        /// Ends the program as a user does (closing the main window closes its connection), and
+        /// only then the server: a connection that is still open when the test host ends breaks off
+        /// in the program's receiving thread, which then ends the host.
+        /// </summary>
         public void Dispose()
         {
-            try { Main.BeginInvoke(new MethodInvoker(Application.Exit)); } catch { }
+            try { Ui(Application.Exit); } catch { }
             Server.Stop();
         }
 
