@@ -192,11 +192,12 @@ namespace ObroTia.Tests
             Patientenzuweisung pz = app.Dialog<Patientenzuweisung>();
             Assert.Equal(new[] { "Becker, Tom" }, App.On(pz, () => pz.cobxP1.Items.Cast<object>().Select(x => x.ToString()).ToArray()));
             App.On(pz, pz.Close);
+            Patientenzuweisung erste = pz;
 
             app.NeuerEinsatz("Steg Ost");
             app.Zuweisen(3);
             StatusDialog(3, 7, -1, -1);
-            App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != null && App.On(pz, () => pz.cobxP1.Items.Count) == 0, "Frage ohne Patienten des anderen Einsatzes");
+            App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != erste && App.On(pz, () => pz.cobxP1.Items.Count) == 0, "Frage ohne Patienten des anderen Einsatzes");
             App.On(pz, pz.Close);
         }
 
