@@ -92,8 +92,7 @@ namespace ObroTia.Tests
         {
             if (!c.InvokeRequired) return f();
             IAsyncResult r = c.BeginInvoke(f);
-            if (!r.AsyncWaitHandle.WaitOne(30000))
-                throw new TimeoutException("the UI thread is blocked; open: " + OpenWindows());
+            AnswerWithin30s(r.AsyncWaitHandle);
             return (T)c.EndInvoke(r);
         }
 
@@ -103,9 +102,10 @@ namespace ObroTia.Tests
 
         public void Ui(Action a) { On(Main, a); }
 
-        private static string OpenWindows()
+        private static void AnswerWithin30s(WaitHandle answered)
         {
-            return string.Join(", ", OpenForms().Select(x => x.GetType().Name + " '" + x.Text + "'"));
+            if (!answered.WaitOne(30000))
+                throw new TimeoutException("the UI thread is blocked; open: " + string.Join(", ", OpenForms().Select(x => x.GetType().Name + " '" + x.Text + "'")));
         }
 
         /// <summary>
@@ -129,8 +129,7 @@ namespace ObroTia.Tests
                     checkedOnce.Set();
                     if (click) b.PerformClick();
                 }));
-                if (!checkedOnce.WaitOne(30000))
-                    throw new TimeoutException("the UI thread is blocked; open: " + OpenWindows());
+                AnswerWithin30s(checkedOnce);
                 if (error != null) throw new InvalidOperationException("before clicking " + button, error);
                 return click;
             }, button + " ready for a click");

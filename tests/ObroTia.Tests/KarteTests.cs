@@ -87,8 +87,9 @@ namespace ObroTia.Tests
         [Fact]
         public void OnlyUnitsInStatus1WithPositionGetAMarkerAndTheOpenMapFollows()
         {
-            int mitPos = app.Lese(s => s.einsatzmittel.First(x => x.status == 1 && x.xPos != 0 && x.yPos != 0).id);
-            int ohnePos = app.Lese(s => s.einsatzmittel.First(x => x.status == 2 && (x.xPos == 0 || x.yPos == 0)).id);
+            var (mitPos, ohnePos) = app.Lese(s => (
+                s.einsatzmittel.First(x => x.status == 1 && x.xPos != 0 && x.yPos != 0).id,
+                s.einsatzmittel.First(x => x.status == 2 && (x.xPos == 0 || x.yPos == 0)).id));
             GIS k = OpenMap();
             try
             {

@@ -23,10 +23,11 @@ namespace ObroTia.Tests
         [Fact]
         public void StartListsFillSectionsStationsStaffAndSidePanel()
         {
-            string[] units = app.Lese(s => s.einsatzmittel.Select(x => "| " + x.funkruf + " [" + x.typ + "]").ToArray());
-            string[] stations = app.Lese(s => s.versorgung.Select(x => x.name).ToArray());
-            string[] sections = new[] { "ALLE ABSCHNITTE" }.Concat(app.Lese(s => s.einsatzabschnitte.Select(x => x.name).ToArray())).ToArray();
-            int[] staff = app.Lese(s => s.personal.Select(x => x.id).ToArray());
+            var (units, stations, sections, staff) = app.Lese(s => (
+                s.einsatzmittel.Select(x => "| " + x.funkruf + " [" + x.typ + "]").ToArray(),
+                s.versorgung.Select(x => x.name).ToArray(),
+                new[] { "ALLE ABSCHNITTE" }.Concat(s.einsatzabschnitte.Select(x => x.name)).ToArray(),
+                s.personal.Select(x => x.id).ToArray()));
             Assert.Equal(sections, app.Ui(() => App.Get<ComboBox>(app.Main, "cobxAbschnitt").Items.Cast<object>().Select(x => x.ToString()).ToArray()));
             Assert.Equal(stations, app.Ui(() => App.Get<ListBox>(app.Main, "M_lbxMC").Items.Cast<object>().Select(x => x.ToString()).ToArray()));
             Assert.Equal(staff, app.Ui(() => SANobjects.einsatzkräfte.Select(x => x.id).ToArray()));
