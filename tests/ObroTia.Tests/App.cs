@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -20,6 +21,7 @@ namespace ObroTia.Tests
         public readonly StandInServer Server;
         public readonly MainForm Main;
         private readonly Thread ui;
+        private readonly List<Form> dialogs = new List<Form>();
 
         public App()
         {
@@ -112,10 +114,13 @@ namespace ObroTia.Tests
         /// Clicks without waiting, for buttons that open a modal dialog: once the button can take a
         /// click (shown and enabled) and ready, which may choose what the click acts on, holds, both
         /// in the same step on the UI thread as the click, so no record that arrives in between
-        /// undoes the choice.
+        /// undoes the choice. Not while a dialog is hidden but still modal: Mono hides it (and drops
+        /// it from OpenForms) before its ShowDialog returns, and a click posted then would run inside
+        /// that dialog's modal loop, where no user's click can reach the window behind it.
         /// </summary>
         public void Click(Control form, string button, Func<bool> ready = null)
         {
+            Form[] shown = dialogs.ToArray();
             Until(() =>
             {
                 var checkedOnce = new ManualResetEvent(false);
@@ -124,7 +129,7 @@ namespace ObroTia.Tests
                 form.BeginInvoke(new MethodInvoker(() =>
                 {
                     Button b = null;
-                    try { click = (ready == null || ready()) && (b = Get<Button>(form, button)).CanSelect; }
+                    try { click = !shown.Any(f => f.Modal && !f.Visible) && (ready == null || ready()) && (b = Get<Button>(form, button)).CanSelect; }
                     catch (Exception e) { error = e; }
                     checkedOnce.Set();
                     if (click) b.PerformClick();
@@ -140,6 +145,7 @@ namespace ObroTia.Tests
         {
             T f = null;
             Until(() => (f = Ui(() => OpenForms().OfType<T>().FirstOrDefault(x => x.Visible))) != null && f.InvokeRequired, typeof(T).Name);
+            if (!dialogs.Contains(f)) dialogs.Add(f);
             return f;
         }
 
