@@ -114,7 +114,7 @@ namespace ObroTia
             tcpString += DateTime.Now.ToString("HH°mm°ss°");
 
             tcpString = tcpString + SANobjects.Name + "°"; // name
-            tcpString = tcpString + rtbSend.Text + "°"; // message
+            tcpString = tcpString + MainForm.ohneTrenner(rtbSend.Text) + "°"; // message
             MainForm.sendstring(tcpString); // schicken 
             rtbSend.Clear();
 

@@ -47,8 +47,8 @@ namespace ObroTia
                 string buffer = MainForm.tcpIPconnectionID.ToString() + "°" + "38" + "°";
                 buffer = buffer + time.ToString("yyyy°MM°dd°HH°mm°ss°");
                 buffer = buffer + SANobjects.Name + "°";
-                buffer = buffer + tbxEintrag.Text + "°";
-                buffer = buffer + tbxBemerkung.Text + "°";
+                buffer = buffer + MainForm.ohneTrenner(tbxEintrag.Text) + "°";
+                buffer = buffer + MainForm.ohneTrenner(tbxBemerkung.Text) + "°";
                 MainForm.sendstring(buffer);
             }
             else
@@ -57,9 +57,9 @@ namespace ObroTia
                 // the list shows the remark without a reload.
                 string buffer = MainForm.tcpIPconnectionID.ToString() + "°" + "39" + "°";
                 buffer = buffer + tbxID.Text + "°";
-                buffer = buffer + tbxBemerkung.Text + "°";
+                buffer = buffer + MainForm.ohneTrenner(tbxBemerkung.Text) + "°";
                 MainForm.sendstring(buffer);
-                SANobjects.ETB.Find(x => x.id == Convert.ToInt32(tbxID.Text)).bemerkung = tbxBemerkung.Text;
+                SANobjects.ETB.Find(x => x.id == Convert.ToInt32(tbxID.Text)).bemerkung = MainForm.ohneTrenner(tbxBemerkung.Text);
             }
             this.Close();
 

@@ -254,7 +254,7 @@ namespace ObroTia
                     var mC = new TreeNode("MedicalCenter");
                     mC.Tag = new treeValues(-3, 0);
 
-                    for (int j = 0; j < SANobjects.MCOverview.Count(); j++)
+                    for (int j = 0; j < SANobjects.versorgung.Count(); j++)
                     {
                         if (SANobjects.versorgung[j].abschnitt == SANobjects.KMeinsatzabschnitte[i].id)
                         {

@@ -60,6 +60,16 @@ namespace ObroTia
             }
         }
 
+        /// <summary>
+        /// Ein Freitext für eine Nachricht, ohne die Zeichen, die Nachrichten gliedern (° ^ * ~):
+        /// die KeyPress-Filter halten sie beim Tippen ab, eingefügter Text kommt an ihnen vorbei.
+        /// </summary>
+        public static string ohneTrenner(string text)
+        {
+            foreach (char c in "°^*~") text = text.Replace(c.ToString(), "");
+            return text;
+        }
+
         /// <summary>Liest die Rahmen des Servers, bis die Verbindung endet.</summary>
         private void Empfangen()
         {

@@ -157,8 +157,9 @@ namespace ObroTia
             // field after closing tell a save from a plain close.
             rmc                         = 1;
 
-            patient.name                = tbxName.Text;
-            patient.vorname             = tbxVorname.Text;
+            // Pasted text gets past the KeyPress filter, so the separators are taken out here.
+            patient.name                = MainForm.ohneTrenner(tbxName.Text);
+            patient.vorname             = MainForm.ohneTrenner(tbxVorname.Text);
 
             // Convert.ToDateTime parses with the current culture. If the text cannot be read, the
             // birth date is set to 01.01.0001, which stands for "unknown".
@@ -170,15 +171,15 @@ namespace ObroTia
             try { patient.geschlecht    = cobxGeschlecht.SelectedItem.ToString(); }
             catch { patient.geschlecht  = "?"; }
 
-            patient.straße              = tbxStraße.Text;
-            patient.postleitzahl        = tbxPostleitzahl.Text;
-            patient.ort                 = tbxOrt.Text;
-            patient.telefon             = tbxTelefon.Text;
+            patient.straße              = MainForm.ohneTrenner(tbxStraße.Text);
+            patient.postleitzahl        = MainForm.ohneTrenner(tbxPostleitzahl.Text);
+            patient.ort                 = MainForm.ohneTrenner(tbxOrt.Text);
+            patient.telefon             = MainForm.ohneTrenner(tbxTelefon.Text);
             patient.einstufung          = cobxTriage.SelectedIndex;
             // The key is read from the number field, not from the combo box. Both handlers below
             // keep the two in step, and the designer limits the value to 0 through 199.
             patient.schlüssel           = (int)nudDiagnose.Value;
-            patient.info                = tbxDiagnoseFreitext.Text;
+            patient.info                = MainForm.ohneTrenner(tbxDiagnoseFreitext.Text);
 
             // All values are copied into patient before the form closes, so FormClosing sees
             // finished data.
@@ -241,8 +242,8 @@ namespace ObroTia
             // Turns a six-digit entry without dots into TT.MM.JJJJ. A two-digit year of 20 or less
             // becomes 20JJ, anything above becomes 19JJ. For example, "150385" becomes
             // "15.03.1985" and "010210" becomes "01.02.2010". Entries of any other length, or
-            // entries that already contain a dot, are left as typed.
-            if(tbxGeburtsdatum.TextLength == 6 && tbxGeburtsdatum.Text.Contains(".") == false)
+            // entries with anything but digits, are left as typed.
+            if(tbxGeburtsdatum.TextLength == 6 && tbxGeburtsdatum.Text.All(c => c >= '0' && c <= '9'))
             {
                 string tmpStr = tbxGeburtsdatum.Text;
                 tbxGeburtsdatum.Text = Convert.ToString(tmpStr[0]) + Convert.ToString(tmpStr[1]) + "." + Convert.ToString(tmpStr[2]) + Convert.ToString(tmpStr[3]) + ".";

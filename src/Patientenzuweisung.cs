@@ -51,8 +51,8 @@ namespace ObroTia
             string stringtosend = "";
             for (int i = 0; i < this.Patienten.Count; i++)
             {
-                // A field holding "°" or "^" would shift every later field, because the text is
-                // appended as entered.
+                // PatientEdit has taken "°", "^", "*" and "~" out of the fields, so no field shifts
+                // the later ones.
                 stringtosend = stringtosend + MainForm.tcpIPconnectionID.ToString() + "°56°"; //KonversationsId
                 stringtosend = stringtosend + this.Eid.ToString() + "°"; //Einsatznummer
                 stringtosend = stringtosend + this.Patienten[i].name + "°"; //Patientenname
@@ -269,15 +269,16 @@ namespace ObroTia
                             }
                             else
                             {
-                                // With all four boxes filled the patient is not added to the list
-                                // either, so nothing about it is sent.
+                                // With all four boxes filled the patient is taken out of the list
+                                // again, so nothing about it is sent.
+                                this.Patienten.Remove(newEdit.patient);
                                 MessageBox.Show("Der neue PAtient kann leider nicht angelegt werden. Sie können aber weitere Patienten für dieses Einsatzmittel im normalen Dispositionsfenster hinzufügen.", "ObroTia 2.1.2", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                     }
                 }
             }
-
+            newEdit.Dispose();
 
 
         }

@@ -192,9 +192,8 @@ namespace ObroTia
             // lights-and-siren flag, unit count, then one unit id per selected unit.
             string sendestring = MainForm.tcpIPconnectionID.ToString() + "°68°";
             sendestring = sendestring + t.Tid.ToString() + "°";
-            // cobxAnfahrt is a drop-down list, but with no start picked SelectedItem is null and
-            // this cast throws.
-            sendestring = sendestring + ((MedicalCenter)cobxAnfahrt.SelectedItem).id + "°";
+            // cobxAnfahrt is a drop-down list; with no start picked the transport's start stays.
+            sendestring = sendestring + (cobxAnfahrt.SelectedItem is MedicalCenter ? ((MedicalCenter)cobxAnfahrt.SelectedItem).id : t.MCid) + "°";
             // cobxZiel is editable, so the user may type a destination that is not in the list;
             // SelectedItem is then null, the cast throws, and -1 stands for a free-text
             // destination.
@@ -206,9 +205,9 @@ namespace ObroTia
             {
                 sendestring = sendestring + "-1" + "°";
             }
-            // The typed or selected destination text is always sent, so a free-text destination is
-            // carried even when the id is -1.
-            sendestring = sendestring + cobxZiel.Text + "°";
+            // The typed or selected destination text is always sent, without the separators, so a
+            // free-text destination is carried even when the id is -1.
+            sendestring = sendestring + MainForm.ohneTrenner(cobxZiel.Text) + "°";
             if (cbxInfo.Checked)
                 sendestring = sendestring + "true" + "°";
             else
@@ -273,7 +272,7 @@ namespace ObroTia
         {
             string sendestring = MainForm.tcpIPconnectionID.ToString() + "°68°";
             sendestring = sendestring + t.Tid.ToString() + "°";
-            sendestring = sendestring + ((MedicalCenter)cobxAnfahrt.SelectedItem).id + "°";
+            sendestring = sendestring + (cobxAnfahrt.SelectedItem is MedicalCenter ? ((MedicalCenter)cobxAnfahrt.SelectedItem).id : t.MCid) + "°";
             try
             {
                 sendestring = sendestring + ((MedicalCenter)cobxZiel.SelectedItem).id + "°";
@@ -282,7 +281,7 @@ namespace ObroTia
             {
                 sendestring = sendestring + "-1" + "°";
             }
-            sendestring = sendestring + cobxZiel.Text + "°";
+            sendestring = sendestring + MainForm.ohneTrenner(cobxZiel.Text) + "°";
             if (cbxInfo.Checked)
                 sendestring = sendestring + "true" + "°";
             else

@@ -66,11 +66,13 @@ namespace ObroTia
                 // the request but opens nothing.
                 if (Eintrag.typ == 1)
                 {
+                    EditExt.Dispose();
                     EditExt = new Transport_ext();
                     EditExt.ShowDialog();
                 }
                 else if (Eintrag.typ == 2)
                 {
+                    EditInt.Dispose();
                     EditInt = new Transport_int();
                     EditInt.ShowDialog();
                 }

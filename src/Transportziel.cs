@@ -89,9 +89,8 @@ namespace ObroTia
                     break;
                 case 2://sonstig
                     {
-                        // Free text goes in as typed, and the KeyPress filter keeps ° and ^ out of
-                        // it.
-                        tcpString = tcpString + tbxZO.Text + "°^";
+                        // Free text goes in without the separators, which pasted text may hold.
+                        tcpString = tcpString + MainForm.ohneTrenner(tbxZO.Text) + "°^";
                     }
                     break;
 

@@ -44,10 +44,11 @@ namespace ObroTia.Tests
                     });
                     eingabe = app.Dialog<ETBeingabe>();
                     Assert.Equal(entry.id.ToString(), app.Ui(() => App.Get<TextBox>(eingabe, "tbxID").Text));
-                    app.Ui(() => App.Get<TextBox>(eingabe, "tbxBemerkung").Text = "erledigt " + tag);
+                    // eingefügt, am Tastenfilter vorbei: das ° gliedert die Nachricht nicht
+                    app.Ui(() => App.Get<TextBox>(eingabe, "tbxBemerkung").Text = "erledigt " + tag + ", 39 °C");
                     app.Click(eingabe, "btnSave");
                     other.Wait("41", r => r[2].Contains("erledigt " + tag));
-                    Assert.Equal("erledigt " + tag, app.Lese(s => s.ETB.Single(x => x.id == entry.id).bemerkung));
+                    Assert.Equal("erledigt " + tag + ", 39 C", app.Lese(s => s.ETB.Single(x => x.id == entry.id).bemerkung));
                 }
             }
             finally

@@ -121,7 +121,7 @@ namespace ObroTia.Tests
         }
 
         /// <summary>Füllt den offenen Patientendialog und speichert.</summary>
-        public static void PatientSpeichern(this App app, string name, string vorname, int triage)
+        public static void PatientSpeichern(this App app, string name, string vorname, int triage, string info = "")
         {
             PatientEdit pe = app.Dialog<PatientEdit>();
             App.On(pe, () =>
@@ -130,6 +130,7 @@ namespace ObroTia.Tests
                 App.Get<TextBox>(pe, "tbxVorname").Text = vorname;
                 App.Get<TextBox>(pe, "tbxGeburtsdatum").Text = "15.03.1985";
                 App.Get<ComboBox>(pe, "cobxTriage").SelectedIndex = triage;
+                pe.tbxDiagnoseFreitext.Text = info;
                 App.Get<Button>(pe, "btnSpeichern").PerformClick();
             });
         }

@@ -138,6 +138,21 @@ namespace ObroTia.Tests
         }
 
         [Fact]
+        public void Geburtsdatum_aus_sechs_Ziffern_wird_ergänzt_anderes_bleibt_stehen()
+        {
+            app.InStation(1, "btnMPatAdd");
+            PatientEdit pe = app.Dialog<PatientEdit>();
+            string[] danach = App.On(pe, () => new[] { "150385", "1503ab" }.Select(eingabe =>
+            {
+                pe.tbxGeburtsdatum.Text = eingabe;
+                Hilfe.Auslösen(pe.tbxGeburtsdatum, "OnLeave", EventArgs.Empty);
+                return pe.tbxGeburtsdatum.Text;
+            }).ToArray());
+            App.On(pe, pe.Close);
+            Assert.Equal(new[] { "15.03.1985", "1503ab" }, danach);
+        }
+
+        [Fact]
         public void Bekannter_Patient_kommt_in_die_Station()
         {
             app.Stationspatient(1, "Wolf", 2);

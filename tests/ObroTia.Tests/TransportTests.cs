@@ -64,11 +64,13 @@ namespace ObroTia.Tests
             CloseList();
         }
 
-        [Fact]
-        public void EditInternalCreatesTheIncidentWithTheChosenUnit()
+        [Theory]
+        [InlineData(1)]
+        [InlineData(0)] // a start that is no station: the editor has none chosen
+        public void EditInternalCreatesTheIncidentWithTheChosenUnit(int start)
         {
             int emid = NewUnit();
-            int tid = Request(2, NewStationPatient());
+            int tid = Request(2, NewStationPatient(), start: start);
             var edit = OpenEditor<Transport_int>(tid);
             App.On(edit, () =>
             {
@@ -83,10 +85,12 @@ namespace ObroTia.Tests
             CloseList();
         }
 
-        [Fact]
-        public void EditInternalSavesAChangeWithoutUnits()
+        [Theory]
+        [InlineData(1)]
+        [InlineData(0)]
+        public void EditInternalSavesAChangeWithoutUnits(int start)
         {
-            int tid = Request(2, NewStationPatient());
+            int tid = Request(2, NewStationPatient(), start: start);
             var edit = OpenEditor<Transport_int>(tid);
             App.On(edit, () =>
             {
@@ -96,7 +100,7 @@ namespace ObroTia.Tests
                 App.Get<Button>(edit, "btnSave").PerformClick();
             });
             App.Until(() => app.Lese(s => Find(s, tid).ZOinfo), "saved transport");
-            Assert.Equal(new[] { 1, 0 }, app.Lese(s => new[] { Find(s, tid).status, Find(s, tid).Eid }));
+            Assert.Equal(new[] { 1, 0, start }, app.Lese(s => new[] { Find(s, tid).status, Find(s, tid).Eid, Find(s, tid).MCid }));
             CloseList();
         }
 
@@ -208,10 +212,10 @@ namespace ObroTia.Tests
             return id;
         }
 
-        /// <summary>Requests a transport from station 1 as 54 does (internal: to station 2, qualification 3).</summary>
-        private int Request(int typ, int pid, string kinds = "false°false°false°true°false°false")
+        /// <summary>Requests a transport from station 1 (or start) as 54 does (internal: to station 2, qualification 3).</summary>
+        private int Request(int typ, int pid, string kinds = "false°false°false°true°false°false", int start = 1)
         {
-            Send("54°" + typ + "°" + pid + "°1°" + (typ == 1 ? "-1°0" : "2°3") + "°false°false°" + (typ == 1 ? kinds : "false°false°false°false°false°false") + "°*");
+            Send("54°" + typ + "°" + pid + "°" + start + "°" + (typ == 1 ? "-1°0" : "2°3") + "°false°false°" + (typ == 1 ? kinds : "false°false°false°false°false°false") + "°*");
             return ServerTransport(pid).Tid;
         }
 
