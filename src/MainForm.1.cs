@@ -138,6 +138,24 @@ namespace ObroTia
         }
 
         /// <summary>
+        /// Nimmt die Zeilen einer Liste (Einsätze, Patienten, Einsatzmittel, Versorgungsstellen)
+        /// heraus und gibt sie frei: jedes Steuerelement mit seinem Fenster und die eigene Schrift
+        /// eines Pfeils (Webdings), die Dispose nicht freigibt.
+        /// </summary>
+        private static void ZeilenFreigeben(Control liste)
+        {
+            while (liste.Controls.Count > 0)
+            {
+                Control zeile = liste.Controls[0];
+                ZeilenFreigeben(zeile);
+                Font schrift = zeile.Font;
+                liste.Controls.Remove(zeile);
+                zeile.Dispose();
+                if (schrift != liste.Font) schrift.Dispose();
+            }
+        }
+
+        /// <summary>
         /// Füllt den Editor eines internen Transports (typ 2) so, wie extTransportEdit den eines
         /// externen füllt.
         /// </summary>

@@ -477,7 +477,7 @@ namespace ObroTia
                     {
                         E_lblStatusTime.Text = E_lblStatusTime.Text + " [" + EM.statuszeit.Day.ToString().PadLeft(2, '0') + "." + EM.statuszeit.Month.ToString().PadLeft(2, '0') + "." + EM.statuszeit.Year.ToString().PadLeft(4, '0') + "]";
                     }
-                    E_lblTeamLeader.Text = MainForm.MEDqualifikationID2TXT_long(EM.FÜqualifikation);
+                    E_lblTeamLeader.Text = MainForm.FÜqualifikationID2TXT_long(EM.FÜqualifikation);
                     E_lblZO.Text = "ZO: ";
                     switch (EM.ZOtyp)
                     {

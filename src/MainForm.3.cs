@@ -63,8 +63,8 @@ namespace ObroTia
 				//Status
 				if (SZO.rmz == 1)
 				{
-					// This item replaces the selected row further down even when only the
-					// destination changed; in that case it keeps empty text and default colours.
+					// This item replaces the selected row further down when the status changed;
+					// with the status unchanged the row stays as it is.
 					ListViewItem lvi = new ListViewItem();
 					List<string> logStrings = new List<string>();
 
@@ -175,8 +175,8 @@ namespace ObroTia
 								}
 								break;
 							case 2:
-								// Free text is put into the '°'-separated message as typed.
-								zw.ZOtext = SZO.tbxZO.Text;
+								// Free text goes into the '°'-separated message without the separators.
+								zw.ZOtext = ohneTrenner(SZO.tbxZO.Text);
 								E_lblZO.Text += zw.ZOtext;
 								zieloeffnung += zw.ZOtext + "°";
 								zw.ZOtyp = SZO.cobxZOtyp.SelectedIndex;
@@ -191,7 +191,7 @@ namespace ObroTia
 						logStrings.Add(zieloeffnung);
 					}
 
-					lviEinsatzmittel.Items[lviEinsatzmittel.SelectedIndices[0]] = lvi;
+					if (SZO.newStatus != -1) lviEinsatzmittel.Items[lviEinsatzmittel.SelectedIndices[0]] = lvi;
 
 					if (logStrings.Count != 0)
 					{
@@ -260,7 +260,7 @@ namespace ObroTia
 							E_lblStatusTime.Text += " [" + em.statuszeit.Day + "." + em.statuszeit.Month + "." + em.statuszeit.Year + "]";
 						}
 
-						E_lblTeamLeader.Text = em.FÜname + " (" + MEDqualifikationID2TXT_long(em.FÜqualifikation) + ")";
+						E_lblTeamLeader.Text = em.FÜname + " (" + FÜqualifikationID2TXT_long(em.FÜqualifikation) + ")";
 
 						E_lblZO.Text = "ZO: ";
 						switch (em.ZOtyp)
@@ -421,6 +421,7 @@ namespace ObroTia
 		}
 		private void btnSettings_Click(object sender, EventArgs e)
 		{
+			Kräfte.Dispose();
 			Kräfte = new Kräftemanagement();
 			Kräfte.ShowDialog();
 		}
@@ -722,12 +723,12 @@ namespace ObroTia
 			if (Tid != -1)
 			{
 
-				// Find returns null for an unknown id, and the status read below then throws.
+				// Find returns null for an id that is no longer in the list; the menu then stays shut.
 				Einsatzmittel e1 = SANobjects.einsatzmittel.Find(x => x.id == Tid);
+				if (e1 == null) { e.Cancel = true; return; }
 
-
-				// Statuses without a block here, such as 5 or 9, keep whatever menu state was set
-				// the last time it opened.
+				// Statuses without a block here, such as 5 or 9, keep every entry enabled.
+				foreach (ToolStripItem item in contextTeams.Items) item.Enabled = true;
 				if (e1.status == 1 || e1.status == 2)
 				{
 					contextTeamsS1.Enabled = true;

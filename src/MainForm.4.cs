@@ -50,6 +50,7 @@ namespace ObroTia
             if (Tid != -1)
             {
                 Einsatzmittel selectedEM = SANobjects.einsatzmittel.Find(x => x.id == Tid);
+                if (selectedEM == null) return;
                 string cmsg;
 
                 // Statuses 0, 1, 2, 6 and 8 count as not bound to an incident. Any other status
@@ -65,13 +66,14 @@ namespace ObroTia
                 // month, day, hour, minute and second of the local clock, each followed by '°'.
                 // The numbers are not zero-padded, e.g. "5°30°17°1°2024°3°7°9°5°0°". Unlike the
                 // patient messages, this one has no '*' terminator.
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID + "°30°" + Tid.ToString() + "°1°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -110,6 +112,7 @@ namespace ObroTia
             if (Tid != -1)
             {
                 Einsatzmittel selectedEM = SANobjects.einsatzmittel.Find(x => x.id == Tid);
+                if (selectedEM == null) return;
                 string cmsg;
 
                 // Same set of free statuses as status 1. Leaving an incident must be confirmed
@@ -120,13 +123,14 @@ namespace ObroTia
                     if (DG == DialogResult.No) return;
                 }
 
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°2°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -163,13 +167,14 @@ namespace ObroTia
             if (Tid != -1)
             {
                 string cmsg;
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°3°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -206,13 +211,14 @@ namespace ObroTia
             if (Tid != -1)
             {
                 string cmsg;
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°4°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -249,13 +255,14 @@ namespace ObroTia
             if (Tid != -1)
             {
                 string cmsg;
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°5°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -292,13 +299,14 @@ namespace ObroTia
             if (Tid != -1)
             {
                 string cmsg;
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°7°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -335,13 +343,14 @@ namespace ObroTia
             if (Tid != -1)
             {
                 string cmsg;
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°8°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -378,13 +387,14 @@ namespace ObroTia
             if (Tid != -1)
             {
                 string cmsg;
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°9°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -422,6 +432,7 @@ namespace ObroTia
             if (Tid != -1)
             {
                 Einsatzmittel selectedEM = SANobjects.einsatzmittel.Find(x => x.id == Tid);
+                if (selectedEM == null) return;
                 string cmsg;
 
                 // Only 0, 1 and 2 count as free here. A unit already in status 8 gets the stronger
@@ -436,13 +447,14 @@ namespace ObroTia
                     DialogResult DG = MessageBox.Show("Wollen Sie das Einsatzmittel außer Dienst setzen?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (DG == DialogResult.No) return;
                 }
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°6°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -483,13 +495,14 @@ namespace ObroTia
                 if (DG == DialogResult.No) return;
 
                 string cmsg;
+                DateTime Now = DateTime.Now;
                 cmsg = tcpIPconnectionID.ToString() + "°30°" + Tid.ToString() + "°0°";
-                cmsg += DateTime.Now.Year.ToString() + "°";
-                cmsg += DateTime.Now.Month.ToString() + "°";
-                cmsg += DateTime.Now.Day.ToString() + "°";
-                cmsg += DateTime.Now.Hour.ToString() + "°";
-                cmsg += DateTime.Now.Minute.ToString() + "°";
-                cmsg += DateTime.Now.Second.ToString() + "°";
+                cmsg += Now.Year.ToString() + "°";
+                cmsg += Now.Month.ToString() + "°";
+                cmsg += Now.Day.ToString() + "°";
+                cmsg += Now.Hour.ToString() + "°";
+                cmsg += Now.Minute.ToString() + "°";
+                cmsg += Now.Second.ToString() + "°";
                 sendstring(cmsg);
             }
         }
@@ -511,6 +524,7 @@ namespace ObroTia
 
             string transfer = e.Data.GetData(DataFormats.Text).ToString();
             string[] transfer2 = transfer.ToString().Split('°');
+            if (transfer2.Length < 2) return;
 
             // A status other than 1, 2 or 8 means the unit may still belong to another incident,
             // so the move has to be confirmed.
@@ -537,7 +551,7 @@ namespace ObroTia
         /// </summary>
         private void lviEinsatzmittel_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Copy;
+            e.Effect = e.Data.GetDataPresent(DataFormats.Text) ? DragDropEffects.Copy : DragDropEffects.None;
         }
 
         private void groupBox4_Enter(object sender, EventArgs e)
@@ -908,7 +922,7 @@ namespace ObroTia
                 }
             }
 
-            if (M_lbxRot.SelectedIndex == -1 && M_lbxGelb.SelectedIndex == -1 && m_lbxGrün.SelectedIndex == -1) return;
+            if (M_lbxMC.SelectedIndex == -1 || (M_lbxRot.SelectedIndex == -1 && M_lbxGelb.SelectedIndex == -1 && m_lbxGrün.SelectedIndex == -1)) return;
 
             // Message 34 ends directly with '*' after the patient id field.
             string cmsg = tcpIPconnectionID.ToString() + "°34°" + ((MedicalCenter)M_lbxMC.SelectedItem).id + "°" + SPatient.id + "°" + "*";

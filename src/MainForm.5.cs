@@ -230,8 +230,9 @@ namespace ObroTia
             catch { }
             if (Tid != -1)
             {
-                // Find returns null when no team has this id.
+                // Find returns null when no team has this id any more; nothing happens then.
                 Einsatzmittel clickedTeam = SANobjects.einsatzmittel.Find(delegate(Einsatzmittel x) { return x.id == Tid; });
+                if (clickedTeam == null) return;
 
                 //Karte ist noch gar nicht offen
                 if (!Karte.shown)

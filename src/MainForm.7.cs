@@ -298,9 +298,9 @@ namespace ObroTia
 
                 // The dialog is shown modally on its own thread so this call returns at once and
                 // the UI thread is not blocked.
-                ThreadStart ts = PATf.show;
+                ParameterizedThreadStart ts = PATf.show;
                 Thread t = new Thread(ts);
-                t.Start();
+                t.Start(PATf.pat);
             }
         }
 
@@ -321,9 +321,9 @@ namespace ObroTia
                 TZf.tz.EMid = EMid;
                 TZf.tz.Status = Status;
 
-                ThreadStart ts = TZf.show;
+                ParameterizedThreadStart ts = TZf.show;
                 Thread t = new Thread(ts);
-                t.Start();
+                t.Start(TZf.tz);
             }
         }
         #endregion

@@ -58,7 +58,7 @@ namespace ObroTia
 
                 // Old rows are removed before rebuilding, so each call redraws the whole list from
                 // the current overview.
-                panOffeneEinsätze1.Controls.Clear();
+                ZeilenFreigeben(panOffeneEinsätze1);
 
                 for (int i = 0; i < SANobjects.EinsatzOverview.Count; i++)
                 {
@@ -168,7 +168,7 @@ namespace ObroTia
                     scrPatienten.Maximum = (panPatienten1.Height - panPatienten0.Height) / 20;
                 }
 
-                panPatienten1.Controls.Clear();
+                ZeilenFreigeben(panPatienten1);
 
                 for (int i = 0; i < SANobjects.PatOverview.Count; i++)
                 {

@@ -122,9 +122,9 @@ namespace ObroTia
                     // Running y offset of the next row inside panTeamsMC11. Every branch below
                     // must add exactly what the height pass counted for that row.
                     int HeightTexts = 0;
-                    // The rows are rebuilt from scratch on every call. Without this Clear the new
+                    // The rows are rebuilt from scratch on every call. Without clearing, the new
                     // rows would pile on top of the old ones.
-                    panTeamsMC11.Controls.Clear();
+                    ZeilenFreigeben(panTeamsMC11);
                     for (int j = 0; j < SANobjects.einsatzmittel.Count; j++)
                     {
                         if (SANobjects.einsatzmittel != null)
@@ -790,7 +790,7 @@ namespace ObroTia
                     }
                     // Only the left column is cleared here. The right column is cleared just
                     // before the stations are laid out.
-                    panTeamsMC11.Controls.Clear();
+                    ZeilenFreigeben(panTeamsMC11);
                     //Einsatzmittel
                     for (int j = 0; j < SANobjects.einsatzmittel.Count; j++)
                     {
@@ -1047,7 +1047,7 @@ namespace ObroTia
                         }
                     }
                     //MC - Overview
-                    panTeamsMC21.Controls.Clear();
+                    ZeilenFreigeben(panTeamsMC21);
                     // Stations are placed in panTeamsMC21 and sized to its width, which was
                     // narrowed above if scrollbar 2 is visible.
                     for (int j = 0; j < SANobjects.MCOverview.Count(); j++)

@@ -7,9 +7,10 @@ namespace ObroTia
     /// </summary>
     class PATf
     {
-        public static void show()
+        /// <summary>Shows the prompt handed over at the thread's start, not whatever pat holds by then.</summary>
+        public static void show(object prompt)
         {
-            pat.ShowDialog();
+            ((Patientenzuweisung)prompt).ShowDialog();
         }
         public static Patientenzuweisung pat = new Patientenzuweisung();
     }

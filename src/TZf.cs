@@ -7,9 +7,10 @@ namespace ObroTia
     /// </summary>
     class TZf
     {
-        public static void show()
+        /// <summary>Shows the prompt handed over at the thread's start, not whatever tz holds by then.</summary>
+        public static void show(object prompt)
         {
-            tz.ShowDialog();
+            ((Transportziel)prompt).ShowDialog();
         }
         public static Transportziel tz = new Transportziel();
     }

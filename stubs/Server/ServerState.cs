@@ -758,11 +758,11 @@ namespace ObroTia.Server
                 item.name = em.funkruf;
                 item.funkruf = em.typ;
                 // The leader: the staff member on the unit with the highest command rank
-                // (1 highest, 0 none); the client shows FÜqualifikation as a medical qualification.
+                // (1 highest, 0 none), and that rank.
                 var leader = personal.Where(x => x.ZOtyp == 1 && x.ZOid == em.id)
                     .OrderBy(x => x.FÜqualifikation == 0 ? int.MaxValue : x.FÜqualifikation).FirstOrDefault();
                 item.FÜname = leader != null ? leader.name + ", " + leader.vorname : "";
-                item.FÜqualifikation = leader != null ? leader.MEDqualifikation : 0;
+                item.FÜqualifikation = leader != null ? leader.FÜqualifikation : 0;
             }
             return J(E(eid)) + "°" + J(items) + "°" + J(IncidentPatients(eid));
         }

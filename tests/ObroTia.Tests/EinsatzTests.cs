@@ -135,6 +135,19 @@ namespace ObroTia.Tests
         }
 
         [Fact]
+        public void Drag_and_Drop_nimmt_nur_die_Zeile_eines_Einsatzmittels_an()
+        {
+            app.NeuerEinsatz("Pier");
+            ListView lv = app.C<ListView>("lviEinsatzmittel");
+            var datei = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { "/tmp/plan.pdf" }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+            app.Ui(() => Hilfe.Auslösen(lv, "OnDragEnter", datei));
+            Assert.Equal(DragDropEffects.None, datei.Effect);
+            app.Ui(() => Hilfe.Auslösen(lv, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.Text, "Pier"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy)));
+            app.Ruhe();
+            Assert.Equal(0, app.Ui(() => lv.Items.Count));
+        }
+
+        [Fact]
         public void Statusdialog_setzt_Status_und_Zielort()
         {
             app.Frei(4);
@@ -145,6 +158,33 @@ namespace ObroTia.Tests
             App.Until(() => { var z = app.Zeile(id, 4); return z.status == 4 && z.ZOtyp == 1 && z.ZOid == kh; }, "Status 4 und Krankenhaus beim Server");
             Assert.Equal(4, Status(4));
             Seitenpanel(4, 4);
+        }
+
+        [Fact]
+        public void Statusdialog_nur_mit_Zielort_lässt_die_Zeile_des_Einsatzmittels_stehen()
+        {
+            app.Frei(4);
+            app.NeuerEinsatz("Seesteg");
+            app.Zuweisen(4);
+            string zeile = app.Ui(() => app.C<ListView>("lviEinsatzmittel").Items["4"].Text);
+            // Solange der Test die Sperre des Servers hält, kommt kein Datensatz 10, der die Liste neu füllt.
+            string danach = app.Lese(s =>
+            {
+                StatusDialog(4, -1, 2, -1, "Klinikum");
+                App.Until(() => Text("E_lblZO") == "ZO: Klinikum", "Zielort im Tab");
+                return app.Ui(() => app.C<ListView>("lviEinsatzmittel").Items["4"]?.Text);
+            });
+            Assert.Equal(zeile, danach);
+        }
+
+        [Fact]
+        public void Kontextmenü_einer_Zeile_ohne_Einsatzmittel_tut_nichts()
+        {
+            // eine Zeile, deren Einsatzmittel nicht mehr in der Liste steht
+            var menü = (ContextMenuStrip)typeof(MainForm).GetField("contextTeams", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(app.Main);
+            Panel zeile = app.Ui(() => new Panel { Name = "999°2", ContextMenuStrip = menü });
+            Kontextmenü(zeile, "contextTeamsGIS");
+            Kontextmenü(zeile, "contextTeamsS1");
         }
 
         [Fact]
@@ -173,12 +213,35 @@ namespace ObroTia.Tests
             App.Until(() => (pz = app.Dialog<Patientenzuweisung>()) != erste, "neue Frage nach Patienten");
             Assert.Equal(3, Status(5));
             app.Click(pz, "btnNewPat");
-            app.PatientSpeichern("Lang", "Eva", 0);
+            app.PatientSpeichern("Lang", "Eva", 0, "Fieber 39 °C"); // eingefügt: das ° verschiebt kein Feld
             App.Until(() => App.On(pz, () => pz.cobxP1.SelectedItem != null), "neuer Patient in der Zuweisung");
             App.On(pz, () => App.Get<Button>(pz, "btnZuweisen").PerformClick());
             App.Until(() => Status(5) == 7, "Status 7 beim Server");
             int pid = app.Patient("Lang").id;
             Assert.Equal(new[] { 5 }, app.Lese(s => s.links[pid].EMids.ToArray()));
+            Assert.Equal("Fieber 39 C", app.Patient("Lang").info);
+        }
+
+        [Fact]
+        public void Status_7_mit_vier_gewählten_Patienten_legt_keinen_fünften_an()
+        {
+            app.Frei(1, 5);
+            app.NeuerEinsatz("Steg Mitte");
+            app.Zuweisen(1, 5);
+            app.Mit10(() => StatusDialog(5, -1, 2, -1, "Klinikum"));
+            app.NeuerPatient("Voll", "Ina", 1);
+            StatusDialog(5, 7, -1, -1);
+            Patientenzuweisung pz = app.Dialog<Patientenzuweisung>();
+            App.On(pz, () => { foreach (ComboBox c in new[] { pz.cobxP1, pz.cobxP2, pz.cobxP3, pz.cobxP4 }) c.SelectedIndex = 0; });
+            app.Click(pz, "btnNewPat");
+            app.PatientSpeichern("Fünfter", "Max", 0);
+            // "kann leider nicht angelegt werden"
+            Form meldung = null;
+            App.Until(() => (meldung = app.Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "ObroTia 2.1.2"))) != null && meldung.InvokeRequired, "Meldung");
+            App.On(meldung, meldung.Close);
+            app.Click(pz, "btnZuweisen");
+            App.Until(() => Status(5) == 7, "Status 7 beim Server");
+            Assert.Null(app.Patient("Fünfter"));
         }
 
         [Fact]

@@ -80,6 +80,44 @@ namespace ObroTia.Tests
         }
 
         [Fact]
+        public void RebuiltListsFreeTheirOldRows()
+        {
+            string[] lists = { "panOffeneEinsätze1", "panPatienten1", "panTeamsMC11", "panTeamsMC21" };
+            GroupBox gbx = App.Get<GroupBox>(app.Main, "gbxTeam");
+            int width = app.Ui(() => gbx.Width);
+            try
+            {
+                using (var other = new RawClient())
+                {
+                    // a new incident (record 8), a station patient (6 and 9), another status (7)
+                    int status = 1;
+                    Action anew = () =>
+                    {
+                        other.Send("11°Steg°0°0°°°Lindenau°Wache°2026°7°4°14°0°0°°");
+                        other.Send("32°1°Alt" + Tag() + "°Eva°1970°3°3°w°°°°°3°4°°");
+                        other.Send("30°4°" + (status = 3 - status) + "°2026°7°4°14°2°0");
+                    };
+                    anew();
+                    App.Until(() => app.Ui(() => App.Get<Panel>(app.Main, "panOffeneEinsätze1").Controls.Count > 0 && App.Get<Panel>(app.Main, "panPatienten1").Controls.Count > 0), "incident and patient rows");
+                    foreach (int w in new[] { 300, 600 }) // one column (panTeamsMC21 unused), then two
+                    {
+                        Control[] old = app.Ui(() =>
+                        {
+                            gbx.Width = w;
+                            return lists.Take(w == 300 ? 3 : 4).SelectMany(n => App.Get<Control>(app.Main, n).Controls.Cast<Control>()).ToArray();
+                        });
+                        anew();
+                        App.Until(() => app.Ui(() => old.All(c => c.IsDisposed)), "old rows freed");
+                    }
+                }
+            }
+            finally
+            {
+                app.Ui(() => gbx.Width = width);
+            }
+        }
+
+        [Fact]
         public void UnitOpensWithItsArrowToItsPatientsAndStaysOpenAcrossANewList()
         {
             string name = "Gelb" + Tag() + ", Ben";
