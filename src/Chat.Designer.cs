@@ -128,7 +128,7 @@ namespace ObroTia
             this.MinimumSize = new System.Drawing.Size(555, 415);
             this.Name = "Chat";
             this.Text = "ObroTia 2.1.1 [EINSATZDISPOSITION]";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Chat_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Chat_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Chat_FormClosed);
             this.Load += new System.EventHandler(this.Chat_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Chat_KeyPress);

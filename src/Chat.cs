@@ -152,11 +152,7 @@ namespace ObroTia
             shown = false;
         }
 
-        /// <summary>
-        /// This has the same name as the FormClosed handler, and the parameter type tells the two
-        /// apart.
-        /// </summary>
-        private void Chat_FormClosed(object sender, FormClosingEventArgs e)
+        private void Chat_FormClosing(object sender, FormClosingEventArgs e)
         {
             shown = false;
         }

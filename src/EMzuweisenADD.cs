@@ -61,7 +61,7 @@ namespace ObroTia
                 cobxEM3.Items.Add(MainForm.dataEinsazmittel[i]);
             }
         }
-        private void EMzuweisen_Load(object sender, EventArgs e)
+        private void EMzuweisenADD_Load(object sender, EventArgs e)
         {
             this.Text = "ObroTia " + SANobjects.Version + " [EINSATZDISPOSITION]";
             lblVersion.Text = "ObroTia " + SANobjects.Version;
@@ -267,7 +267,7 @@ namespace ObroTia
             this.MinimizeBox = false;
             this.Name = "EMzuweisenADD";
             this.Text = "ObroTia 2.1.1 [EINSATZDISPOSITION]";
-            this.Load += new System.EventHandler(EMzuweisen_Load);
+            this.Load += new System.EventHandler(EMzuweisenADD_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictSpeichern)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

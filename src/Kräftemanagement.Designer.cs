@@ -1122,7 +1122,7 @@ namespace ObroTia
             this.cobxGruppierung.Name = "cobxGruppierung";
             this.cobxGruppierung.Size = new System.Drawing.Size(189, 21);
             this.cobxGruppierung.TabIndex = 166;
-            this.cobxGruppierung.SelectedIndexChanged += new System.EventHandler(this.comboBox14_SelectedIndexChanged);
+            this.cobxGruppierung.SelectedIndexChanged += new System.EventHandler(this.cobxGruppierung_SelectedIndexChanged);
             // 
             // trvEinsatzkräfte
             // 

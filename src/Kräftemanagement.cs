@@ -79,7 +79,7 @@ namespace ObroTia
             panEAEMMC.Visible = true;
             panEK.Visible = false;
             
-            // Setting the index raises comboBox14_SelectedIndexChanged, which builds the personnel
+            // Setting the index raises cobxGruppierung_SelectedIndexChanged, which builds the personnel
             // tree grouped by section.
             cobxGruppierung.SelectedIndex = 0;
             gbxEinsatzkraft.Visible = false;
@@ -100,7 +100,7 @@ namespace ObroTia
             else
             {
                 // The personnel tree follows the grouping chosen in cobxGruppierung.
-                // comboBox14_SelectedIndexChanged builds the same personnel tree, so the two must
+                // cobxGruppierung_SelectedIndexChanged builds the same personnel tree, so the two must
                 // be kept in step.
                 switch (cobxGruppierung.SelectedIndex)
                 {
@@ -899,7 +899,7 @@ namespace ObroTia
 
 
 
-        private void comboBox14_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void cobxGruppierung_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             switch (cobxGruppierung.SelectedIndex)
             {
