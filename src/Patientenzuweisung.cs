@@ -240,7 +240,7 @@ namespace ObroTia
                 if (this.cobxP1.SelectedIndex == -1)
                 {
                     this.cobxP1.Items.Add(lbx);
-                    this.cobxP1.SelectedItem = (((object)lbx));
+                    this.cobxP1.SelectedItem = lbx;
                     this.cobxP1.Enabled = false;
                 }
                 else
@@ -248,7 +248,7 @@ namespace ObroTia
                     if (this.cobxP2.SelectedIndex == -1)
                     {
                         this.cobxP2.Items.Add(lbx);
-                        this.cobxP2.SelectedItem = (((object)lbx));
+                        this.cobxP2.SelectedItem = lbx;
                         this.cobxP2.Enabled = false;
                     }
                     else
@@ -256,7 +256,7 @@ namespace ObroTia
                         if (this.cobxP3.SelectedIndex == -1)
                         {
                             this.cobxP3.Items.Add(lbx);
-                            this.cobxP3.SelectedItem = (((object)lbx));
+                            this.cobxP3.SelectedItem = lbx;
                             this.cobxP3.Enabled = false;
                         }
                         else
@@ -264,7 +264,7 @@ namespace ObroTia
                             if (this.cobxP4.SelectedIndex == -1)
                             {
                                 this.cobxP4.Items.Add(lbx);
-                                this.cobxP4.SelectedItem = (((object)lbx));
+                                this.cobxP4.SelectedItem = lbx;
                                 this.cobxP4.Enabled = false;
                             }
                             else

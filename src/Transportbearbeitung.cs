@@ -57,7 +57,7 @@ namespace ObroTia
             
                 // Matches on Tid as text against the first column. With no match Eintrag is null
                 // and the next lines throw.
-                Transport Eintrag = SANobjects.transport.Find(new Predicate<Transport>(x => x.Tid.ToString() == lviTransporte.SelectedItems[0].Text));
+                Transport Eintrag = SANobjects.transport.Find(x => x.Tid.ToString() == lviTransporte.SelectedItems[0].Text);
                 String str = MainForm.tcpIPconnectionID.ToString() + "°57°"; //KonversationsId
                 str = str + Eintrag.Tid.ToString() + "°"; //VertragsId
                 // The code-57 request goes out before the editor opens.

@@ -65,7 +65,6 @@ namespace ObroTia
         {
             t = SANobjects.transport.Find(x => x.Tid == Tid);
 
-            Label s;
             if (t.typ == 1)
             {
                 lblIntExt.Text = "externer Transport [Kliniktransport]";
@@ -99,56 +98,54 @@ namespace ObroTia
                 }
                 if (t.ZOinfo)
                 {
-                    s = lblStatus;
-                    s.Text += " - Ziel informiert";
+                    lblStatus.Text += " - Ziel informiert";
                 }
                 if (t.status > 1)
                 {
                     lblInfo.Text = "Fahrzeuge: ";
                     if (t.RTHid != 0)
                     {
-                        s = lblInfo;
-                        s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.RTHid).ToString();
+                        lblInfo.Text += SANobjects.rettungsmittel.Find(x => x.id == t.RTHid).ToString();
                     }
                     if (t.NAWid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
-                            s = lblInfo; s.Text += ", ";
+                            lblInfo.Text += ", ";
                         }
-                        s = lblInfo; s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.NAWid).ToString();
+                        lblInfo.Text += SANobjects.rettungsmittel.Find(x => x.id == t.NAWid).ToString();
                     }
                     if (t.NEFid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
-                            s = lblInfo; s.Text += ", ";
+                            lblInfo.Text += ", ";
                         }
-                        s = lblInfo; s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.NEFid).ToString();
+                        lblInfo.Text += SANobjects.rettungsmittel.Find(x => x.id == t.NEFid).ToString();
                     }
                     if (t.RTWid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
-                            s = lblInfo; s.Text += ", ";
+                            lblInfo.Text += ", ";
                         }
-                        s = lblInfo; s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.RTWid).ToString();
+                        lblInfo.Text += SANobjects.rettungsmittel.Find(x => x.id == t.RTWid).ToString();
                     }
                     if (t.KTWid != 0)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
-                            s = lblInfo; s.Text += ", ";
+                            lblInfo.Text += ", ";
                         }
-                        s = lblInfo; s.Text += SANobjects.rettungsmittel.Find(x => x.id == t.KTWid).ToString();
+                        lblInfo.Text += SANobjects.rettungsmittel.Find(x => x.id == t.KTWid).ToString();
                     }
                     if (t.Taxi)
                     {
                         if (lblInfo.Text != "Fahrzeuge: ")
                         {
-                            s = lblInfo; s.Text += ", ";
+                            lblInfo.Text += ", ";
                         }
-                        s = lblInfo; s.Text += "Taxi";
+                        lblInfo.Text += "Taxi";
                     }
                 }
             }
@@ -181,8 +178,7 @@ namespace ObroTia
                 }
                 if (t.ZOinfo)
                 {
-                    s = lblStatus;
-                    s.Text += " - Ziel informiert";
+                    lblStatus.Text += " - Ziel informiert";
                 }
             }
         }
