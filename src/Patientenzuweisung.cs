@@ -46,7 +46,7 @@ namespace ObroTia
         /// an existing patient, and last the code-15 status change. The status record goes last so
         /// the assignments come before it in the message.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnZuweisen_Click(object sender, EventArgs e)
         {
             string stringtosend = "";
             for (int i = 0; i < this.Patienten.Count; i++)
@@ -161,7 +161,7 @@ namespace ObroTia
         /// Refills all four boxes from the same list, so one patient can be chosen in several boxes
         /// and is then sent once per box.
         /// </summary>
-        private void AbschnittÄndern_Load(object sender, EventArgs e)
+        private void Patientenzuweisung_Load(object sender, EventArgs e)
         {
             this.Text = "ObroTia" + ObroTia.SANobjects.Version;
 
@@ -189,7 +189,7 @@ namespace ObroTia
 
 
 
-        private void cobxZOtyp_SelectedIndexChanged(object sender, EventArgs e)
+        private void cobxP1_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
@@ -197,7 +197,7 @@ namespace ObroTia
         /// Only wired to cobxP3 in InitializeComponent, so choosing in the other boxes never
         /// enables btnZuweisen through this handler.
         /// </summary>
-        private void cobxZO_SelectedIndexChanged(object sender, EventArgs e)
+        private void cobxP3_SelectedIndexChanged(object sender, EventArgs e)
         {
             btnZuweisen.Enabled = true;
         }
@@ -334,7 +334,7 @@ namespace ObroTia
             this.btnZuweisen.TabIndex = 3;
             this.btnZuweisen.Text = "Patienten zuweisen";
             this.btnZuweisen.UseVisualStyleBackColor = true;
-            this.btnZuweisen.Click += new System.EventHandler(this.button1_Click);
+            this.btnZuweisen.Click += new System.EventHandler(this.btnZuweisen_Click);
             // 
             // lblInfo
             // 
@@ -352,7 +352,7 @@ namespace ObroTia
             this.cobxP1.Name = "cobxP1";
             this.cobxP1.Size = new System.Drawing.Size(361, 21);
             this.cobxP1.TabIndex = 96;
-            this.cobxP1.SelectedIndexChanged += new System.EventHandler(this.cobxZOtyp_SelectedIndexChanged);
+            this.cobxP1.SelectedIndexChanged += new System.EventHandler(this.cobxP1_SelectedIndexChanged);
             // 
             // cobxP3
             // 
@@ -362,7 +362,7 @@ namespace ObroTia
             this.cobxP3.Name = "cobxP3";
             this.cobxP3.Size = new System.Drawing.Size(361, 21);
             this.cobxP3.TabIndex = 102;
-            this.cobxP3.SelectedIndexChanged += new System.EventHandler(this.cobxZO_SelectedIndexChanged);
+            this.cobxP3.SelectedIndexChanged += new System.EventHandler(this.cobxP3_SelectedIndexChanged);
             // 
             // cobxP2
             // 
@@ -413,7 +413,7 @@ namespace ObroTia
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ObroTia 2.1.1";
-            this.Load += new System.EventHandler(this.AbschnittÄndern_Load);
+            this.Load += new System.EventHandler(this.Patientenzuweisung_Load);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -418,7 +418,7 @@ namespace ObroTia
             this.MinimumSize = new System.Drawing.Size(682, 483);
             this.Name = "Transport_int";
             this.Text = "Transport_int";
-            this.Load += new System.EventHandler(this.Transport_ext_Load);
+            this.Load += new System.EventHandler(this.Transport_int_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Transport_int_KeyPress);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

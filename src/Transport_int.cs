@@ -46,7 +46,7 @@ namespace ObroTia
             }
         }
 
-        private void Transport_ext_Load(object sender, EventArgs e)
+        private void Transport_int_Load(object sender, EventArgs e)
         {
 
             this.Text = "ObroTia " + SANobjects.Version + " [EINSATZDISPOSITION]";

@@ -38,7 +38,7 @@ namespace ObroTia
             
         }
 
-        private void Transportanforderung_Load(object sender, EventArgs e)
+        private void Transportbearbeitung_Load(object sender, EventArgs e)
         {
             this.Text = "ObroTia " + SANobjects.Version + " [EINSATZDISPOSITION]";
             lblVersion.Text = "ObroTia " + SANobjects.Version;
@@ -224,7 +224,7 @@ namespace ObroTia
             this.MinimumSize = new System.Drawing.Size(682, 412);
             this.Name = "Transportbearbeitung";
             this.Text = "ObroTia 2.1.1 [EINSATZDISPOSITION]";
-            this.Load += new System.EventHandler(this.Transportanforderung_Load);
+            this.Load += new System.EventHandler(this.Transportbearbeitung_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictEdit)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

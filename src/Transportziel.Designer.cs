@@ -66,7 +66,7 @@ namespace ObroTia
             this.btnSetzen.TabIndex = 3;
             this.btnSetzen.Text = "Zielort setzen";
             this.btnSetzen.UseVisualStyleBackColor = true;
-            this.btnSetzen.Click += new System.EventHandler(this.button1_Click);
+            this.btnSetzen.Click += new System.EventHandler(this.btnSetzen_Click);
             // 
             // lblInfo
             // 
@@ -142,7 +142,7 @@ namespace ObroTia
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ObroTia 2.1.1";
-            this.Load += new System.EventHandler(this.AbschnittÄndern_Load);
+            this.Load += new System.EventHandler(this.Transportziel_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Transportziel_KeyPress);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);

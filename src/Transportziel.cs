@@ -41,7 +41,7 @@ namespace ObroTia
         /// needs it. With connection 3, Eid 12, EMid 5, hospital id 4 and status 7 the string
         /// starts "3°16°12°5°1°4°^3°15°12°5°7°", followed by the time fields.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSetzen_Click(object sender, EventArgs e)
         {
             string tcpString = "";
             tcpString = MainForm.tcpIPconnectionID.ToString() + "°16°"; // send-header
@@ -115,7 +115,7 @@ namespace ObroTia
             MainForm.sendstring(tcpString); // schicken
             this.Close();
         }
-        private void AbschnittÄndern_Load(object sender, EventArgs e)
+        private void Transportziel_Load(object sender, EventArgs e)
         {
 
             this.Text = "ObroTia " + SANobjects.Version;
