@@ -768,7 +768,7 @@ namespace ObroTia
             this.btnEEMzuweis.Text = "               Einsatzmittel zuw.";
             this.btnEEMzuweis.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEEMzuweis.UseVisualStyleBackColor = true;
-            this.btnEEMzuweis.Click += new System.EventHandler(this.E_btnEMzuweis_Click);
+            this.btnEEMzuweis.Click += new System.EventHandler(this.btnEEMzuweis_Click);
             // 
             // P_lblARROW
             // 
@@ -829,7 +829,7 @@ namespace ObroTia
             this.btnEPatEdit.Text = "               Patient bearbeiten";
             this.btnEPatEdit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEPatEdit.UseVisualStyleBackColor = true;
-            this.btnEPatEdit.Click += new System.EventHandler(this.E_btnPatEdit_Click);
+            this.btnEPatEdit.Click += new System.EventHandler(this.btnEPatEdit_Click);
             // 
             // pictEnewPat
             // 
@@ -852,7 +852,7 @@ namespace ObroTia
             this.btnEnewPat.Text = "                neuer Patient";
             this.btnEnewPat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEnewPat.UseVisualStyleBackColor = true;
-            this.btnEnewPat.Click += new System.EventHandler(this.button5_Click);
+            this.btnEnewPat.Click += new System.EventHandler(this.btnEnewPat_Click);
             // 
             // lbxPatienten
             // 
@@ -913,7 +913,7 @@ namespace ObroTia
             this.pictEPosition.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictEPosition.TabIndex = 70;
             this.pictEPosition.TabStop = false;
-            this.pictEPosition.Click += new System.EventHandler(this.pictPosition_Click);
+            this.pictEPosition.Click += new System.EventHandler(this.pictEPosition_Click);
             // 
             // tbxEDate
             // 
@@ -936,7 +936,7 @@ namespace ObroTia
             this.btnEPosition.Text = "    ";
             this.btnEPosition.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnEPosition.UseVisualStyleBackColor = true;
-            this.btnEPosition.Click += new System.EventHandler(this.button2_Click);
+            this.btnEPosition.Click += new System.EventHandler(this.btnEPosition_Click);
             // 
             // tbxID
             // 
@@ -1093,7 +1093,7 @@ namespace ObroTia
             this.lviEinsatzmittel.View = System.Windows.Forms.View.Details;
             this.lviEinsatzmittel.DragDrop += new System.Windows.Forms.DragEventHandler(this.lviEinsatzmittel_DragDrop);
             this.lviEinsatzmittel.DragEnter += new System.Windows.Forms.DragEventHandler(this.lviEinsatzmittel_DragEnter);
-            this.lviEinsatzmittel.SelectedIndexChanged += new System.EventHandler(this.lbxEinsatzmittel_SelectedIndexChanged);
+            this.lviEinsatzmittel.SelectedIndexChanged += new System.EventHandler(this.lviEinsatzmittel_SelectedIndexChanged);
             // 
             // columnHeader1
             // 
@@ -1176,7 +1176,7 @@ namespace ObroTia
             this.btnEstatus.Text = "               Status / Ziel";
             this.btnEstatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEstatus.UseVisualStyleBackColor = true;
-            this.btnEstatus.Click += new System.EventHandler(this.button9_Click);
+            this.btnEstatus.Click += new System.EventHandler(this.btnEstatus_Click);
             // 
             // pictEMadd
             // 
@@ -1356,7 +1356,7 @@ namespace ObroTia
             this.btnMVerlegen.Text = "               Pat. transportieren";
             this.btnMVerlegen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMVerlegen.UseVisualStyleBackColor = true;
-            this.btnMVerlegen.Click += new System.EventHandler(this.M_btnVerlegen_Click);
+            this.btnMVerlegen.Click += new System.EventHandler(this.btnMVerlegen_Click);
             // 
             // pictMEntlassen
             // 

@@ -24,7 +24,7 @@ namespace ObroTia
             try
             {
                 Panel p = (Panel)sender;
-                string[] s = p.Name.ToString().Split('°');
+                string[] s = p.Name.Split('°');
                 int.TryParse(s[0], out id);
             }
             catch (Exception)
@@ -35,7 +35,7 @@ namespace ObroTia
             try
             {
                 Label l = (Label)sender;
-                string[] s = l.Name.ToString().Split('°');
+                string[] s = l.Name.Split('°');
                 int.TryParse(s[0], out id);
             }
             catch (Exception)
@@ -142,7 +142,7 @@ namespace ObroTia
             PatientenUpdate();
         }
 
-        private void E_btnPatEdit_Click(object sender, EventArgs e)
+        private void btnEPatEdit_Click(object sender, EventArgs e)
         {
             string NS = "";
             lbxItemPatient sP = new lbxItemPatient();
@@ -237,12 +237,10 @@ namespace ObroTia
         {
             int l = b.Length;
             byte[] tmpB = new byte[l];
-            int p, k = 0;
 
-            for (int i = 0; i < l; k = i, i = k + 1)
+            for (int i = 0; i < l; i++)
             {
-                p = ObroTia.Properties.Resources.ObroTiaKrypto[i] ^ b[i];
-                tmpB[i] = (byte)p;
+                tmpB[i] = (byte)(ObroTia.Properties.Resources.ObroTiaKrypto[i] ^ b[i]);
             }
 
             return tmpB;
@@ -420,7 +418,7 @@ namespace ObroTia
             }
         }
 
-        private void lbxEinsatzmittel_SelectedIndexChanged(object sender, EventArgs e)
+        private void lviEinsatzmittel_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (lviEinsatzmittel.SelectedIndices.Count == 0)
             {

@@ -17,7 +17,7 @@ namespace ObroTia
 	public partial class MainForm : Form
 	{
 		#region EVENTS
-		private void button9_Click(object sender, EventArgs e)
+		private void btnEstatus_Click(object sender, EventArgs e)
 		{
 			if (lviEinsatzmittel.SelectedIndices.Count > 0)
 			{
@@ -305,7 +305,7 @@ namespace ObroTia
 				sendstring(msg);
 			}
 		}
-		private void button5_Click(object sender, EventArgs e)
+		private void btnEnewPat_Click(object sender, EventArgs e)
 		{
 			// An empty id or "0" means no mission is open.
 			if (tbxID.Text == "" || tbxID.Text == "0")
@@ -457,7 +457,7 @@ namespace ObroTia
 			}
 		}
 		#region Transmitter
-		private void E_btnEMzuweis_Click(object sender, EventArgs e)
+		private void btnEEMzuweis_Click(object sender, EventArgs e)
 		{
 			//EMzuweisen ist die durchscheinende Form
 			zuweis.ShowDialog();
@@ -707,7 +707,7 @@ namespace ObroTia
 			{
 				Panel ctrl = (Panel)contextTeams.SourceControl;
 				// The team id is the first '°'-separated part of the clicked control's name.
-				string[] splt = ctrl.Name.ToString().Split('°');
+				string[] splt = ctrl.Name.Split('°');
 				Tid = int.Parse(splt[0]);
 			}
 			catch { }
@@ -716,7 +716,7 @@ namespace ObroTia
 			try
 			{
 				Label ctrl = (Label)contextTeams.SourceControl;
-				string[] splt = ctrl.Name.ToString().Split('°');
+				string[] splt = ctrl.Name.Split('°');
 				Tid = int.Parse(splt[0]);
 			}
 			catch { }
@@ -845,14 +845,14 @@ namespace ObroTia
 			try
 			{
 				Panel ctrl = (Panel)contextTeams.SourceControl;
-				string[] splt = ctrl.Name.ToString().Split('°');
+				string[] splt = ctrl.Name.Split('°');
 				Tid = int.Parse(splt[0]);
 			}
 			catch { }
 			try
 			{
 				Label ctrl = (Label)contextTeams.SourceControl;
-				string[] splt = ctrl.Name.ToString().Split('°');
+				string[] splt = ctrl.Name.Split('°');
 				Tid = int.Parse(splt[0]);
 			}
 			catch { }

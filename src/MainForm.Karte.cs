@@ -11,7 +11,7 @@ namespace ObroTia
 {
     public partial class MainForm : Form
     {
-        private void button2_Click(object sender, EventArgs e)
+        private void btnEPosition_Click(object sender, EventArgs e)
         {
             if (tbxID.Text == "" || tbxID.Text == "0")
             {
@@ -137,7 +137,7 @@ namespace ObroTia
             }
         }
 
-        private void M_btnVerlegen_Click(object sender, EventArgs e)
+        private void btnMVerlegen_Click(object sender, EventArgs e)
         {
             Patient V = new Patient();
 
@@ -217,14 +217,14 @@ namespace ObroTia
                 // The team id is the text before the first ° in the name of the clicked panel or
                 // label. Whichever cast fails is skipped; if both fail, Tid stays -1 and nothing
                 // happens.
-                string[] arguments = src.Name.ToString().Split('°');
+                string[] arguments = src.Name.Split('°');
                 Tid = int.Parse(arguments[0]);
             }
             catch { }
             try
             {
                 Label src = (Label)contextTeams.SourceControl;
-                string[] arguments = src.Name.ToString().Split('°');
+                string[] arguments = src.Name.Split('°');
                 Tid = int.Parse(arguments[0]);
             }
             catch { }
@@ -260,7 +260,7 @@ namespace ObroTia
             }
         }
 
-        private void pictPosition_Click(object sender, EventArgs e)
+        private void pictEPosition_Click(object sender, EventArgs e)
         {
 
         }
