@@ -735,7 +735,7 @@ namespace ObroTia
             this.btnEbekPat.Text = "                bekannter Patient";
             this.btnEbekPat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEbekPat.UseVisualStyleBackColor = true;
-            this.btnEbekPat.Click += new System.EventHandler(this.button3_Click);
+            this.btnEbekPat.Click += new System.EventHandler(this.btnEbekPat_Click);
             // 
             // P_lblVERSORGER
             // 
@@ -1268,7 +1268,7 @@ namespace ObroTia
             this.btnMbekPat.Text = "                bekannter Patient";
             this.btnMbekPat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMbekPat.UseVisualStyleBackColor = true;
-            this.btnMbekPat.Click += new System.EventHandler(this.button1_Click);
+            this.btnMbekPat.Click += new System.EventHandler(this.btnMbekPat_Click);
             // 
             // groupBox6
             // 

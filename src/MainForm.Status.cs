@@ -28,7 +28,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -39,7 +39,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -90,7 +90,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -101,7 +101,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -145,7 +145,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -156,7 +156,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -189,7 +189,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -200,7 +200,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -233,7 +233,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -244,7 +244,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -277,7 +277,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -288,7 +288,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -321,7 +321,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -332,7 +332,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -365,7 +365,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -376,7 +376,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -410,7 +410,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -421,7 +421,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -470,7 +470,7 @@ namespace ObroTia
             try
             {
                 Panel a = (Panel)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -481,7 +481,7 @@ namespace ObroTia
             try
             {
                 Label a = (Label)contextTeams.SourceControl;
-                string[] b = a.Name.ToString().Split('°');
+                string[] b = a.Name.Split('°');
                 Tid = int.Parse(b[0]);
             }
             catch
@@ -523,7 +523,7 @@ namespace ObroTia
             if (tbxID.Text == "[neu]") { MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Einsatzmittel hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
 
             string transfer = e.Data.GetData(DataFormats.Text).ToString();
-            string[] transfer2 = transfer.ToString().Split('°');
+            string[] transfer2 = transfer.Split('°');
             if (transfer2.Length < 2) return;
 
             // A status other than 1, 2 or 8 means the unit may still belong to another incident,
@@ -563,7 +563,7 @@ namespace ObroTia
         /// Adds a known patient from the patient list to the open incident, optionally together
         /// with up to three units.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void btnEbekPat_Click(object sender, EventArgs e)
         {
             if (tbxID.Text == "" || tbxID.Text == "0") { MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             if (tbxID.Text == "[neu]") { MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Patienten hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
@@ -724,7 +724,7 @@ namespace ObroTia
 
                     string Msg;
                     Msg = tcpIPconnectionID.ToString() + "°19°";
-                    Msg += PatEdit.lblID.Text.ToString() + "°";
+                    Msg += PatEdit.lblID.Text + "°";
                     Msg += patient.name + "°";
                     Msg += patient.vorname + "°";
                     // The date format writes three fields at once, e.g. "1980°03°07°".
@@ -832,7 +832,7 @@ namespace ObroTia
         /// Readmits a patient chosen from the patient list into the selected treatment centre using
         /// message 33.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnMbekPat_Click(object sender, EventArgs e)
         {
             if (M_lbxMC.SelectedIndex == -1) { MessageBox.Show("Es ist kein MedicalCenter ausgewählt bzw. vorhanden.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
 

@@ -32,7 +32,7 @@ namespace ObroTia
             if (this.InvokeRequired)
             {
                 // Dieser Code wird im falschen Thread ausgeführt deshalb müssen wir hier mit einem MethodInvoker arbeiten.
-                this.Invoke((System.Delegate)new MethodInvoker(() => { TeamsMCUpdate(); }));
+                this.Invoke(new MethodInvoker(() => { TeamsMCUpdate(); }));
             }
             else
             {
