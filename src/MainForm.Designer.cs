@@ -1246,7 +1246,7 @@ namespace ObroTia
             this.btnMPatwieder.Text = "               Pat. wiederaufn.";
             this.btnMPatwieder.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMPatwieder.UseVisualStyleBackColor = true;
-            this.btnMPatwieder.Click += new System.EventHandler(this.btnPatwieder_Click);
+            this.btnMPatwieder.Click += new System.EventHandler(this.btnMPatwieder_Click);
             // 
             // pictMbekPat
             // 
@@ -1334,7 +1334,7 @@ namespace ObroTia
             this.btnMPatedit.Text = "               Pat. bearbeiten";
             this.btnMPatedit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMPatedit.UseVisualStyleBackColor = true;
-            this.btnMPatedit.Click += new System.EventHandler(this.M_btnPatedit_Click);
+            this.btnMPatedit.Click += new System.EventHandler(this.btnMPatedit_Click);
             // 
             // pictMVerlegen
             // 
@@ -1378,7 +1378,7 @@ namespace ObroTia
             this.btnMEntlassen.Text = "               Pat. entlassen";
             this.btnMEntlassen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMEntlassen.UseVisualStyleBackColor = true;
-            this.btnMEntlassen.Click += new System.EventHandler(this.M_btnEntlassen_Click);
+            this.btnMEntlassen.Click += new System.EventHandler(this.btnMEntlassen_Click);
             // 
             // pictMPatAdd
             // 
@@ -1400,7 +1400,7 @@ namespace ObroTia
             this.btnMPatAdd.Text = "                neuer Patient";
             this.btnMPatAdd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnMPatAdd.UseVisualStyleBackColor = true;
-            this.btnMPatAdd.Click += new System.EventHandler(this.M_btnPatAdd_Click);
+            this.btnMPatAdd.Click += new System.EventHandler(this.btnMPatAdd_Click);
             // 
             // groupBox5
             // 

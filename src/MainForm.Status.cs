@@ -668,7 +668,7 @@ namespace ObroTia
         /// Opens the selected triage patient for editing. When more than one list has a selection,
         /// the later list wins: green over yellow over red.
         /// </summary>
-        private void M_btnPatedit_Click(object sender, EventArgs e)
+        private void btnMPatedit_Click(object sender, EventArgs e)
         {
             Patient SPatient = new Patient();
             if (M_lbxRot.SelectedIndex != -1)
@@ -776,7 +776,7 @@ namespace ObroTia
         /// Creates a new patient in the selected treatment centre. The edit dialog is cleared first
         /// because the same PatEdit instance is reused between calls.
         /// </summary>
-        private void M_btnPatAdd_Click(object sender, EventArgs e)
+        private void btnMPatAdd_Click(object sender, EventArgs e)
         {
             if (M_lbxMC.SelectedIndex == -1) { MessageBox.Show("Es ist kein MedicalCenter ausgewählt bzw. vorhanden.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
 
@@ -888,7 +888,7 @@ namespace ObroTia
         /// Discharges the selected triage patient from the selected centre. The same precedence
         /// applies, with green over yellow over red.
         /// </summary>
-        private void M_btnEntlassen_Click(object sender, EventArgs e)
+        private void btnMEntlassen_Click(object sender, EventArgs e)
         {
             Patient SPatient = new Patient();
             if (M_lbxRot.SelectedIndex != -1)
@@ -933,7 +933,7 @@ namespace ObroTia
         /// Readmits the patient selected in the discharged list. It sends the same message 33 as
         /// choosing a patient from the patient list.
         /// </summary>
-        private void btnPatwieder_Click(object sender, EventArgs e)
+        private void btnMPatwieder_Click(object sender, EventArgs e)
         {
             if (M_lbxMC.SelectedIndex == -1 || M_lbxEntlassen.SelectedIndex == -1) return;
 
