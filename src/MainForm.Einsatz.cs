@@ -352,7 +352,7 @@ namespace ObroTia
             }
             if (tbxID.Text == "[neu]")
             {
-                MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Einsatzmittel hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Einsatzmittel hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             EMauswahl = new Einsatzmittelauswahl();
@@ -373,7 +373,7 @@ namespace ObroTia
                         bool useEM = true;
                         if (iC[i].SubItems[2].Text != "1" && iC[i].SubItems[2].Text != "2" && iC[i].SubItems[2].Text != "8")
                         {
-                            DialogResult dr = MessageBox.Show("Das Einsatzmittel \"" + iC[i].SubItems[0].Text + " [" + iC[i].SubItems[1].Text + "]\" ist noch einem anderen Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem anderen Einsatz entlassen und zu diesem Disponieren?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                            DialogResult dr = MessageBox.Show("Das Einsatzmittel \"" + iC[i].SubItems[0].Text + " [" + iC[i].SubItems[1].Text + "]\" ist noch einem anderen Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem anderen Einsatz entlassen und zu diesem Disponieren?", "ObroTia " + SANobjects.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                             if (dr == DialogResult.No)
                             {
                                 useEM = false;

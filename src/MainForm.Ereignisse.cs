@@ -294,7 +294,7 @@ namespace ObroTia
 			// to.
 			if (tbxID.Text == "[neu]")
 			{
-				MessageBox.Show("FEHLER" + "\n" + "Der Einsatz muss zuerst gespeichert werden damit Einsatzmittel hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("FEHLER" + "\n" + "Der Einsatz muss zuerst gespeichert werden damit Einsatzmittel hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			else
 			{
@@ -310,11 +310,11 @@ namespace ObroTia
 			// An empty id or "0" means no mission is open.
 			if (tbxID.Text == "" || tbxID.Text == "0")
 			{
-				MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			else if (tbxID.Text == "[neu]")
 			{
-				MessageBox.Show("FEHLER" + "\n" + "Der Einsatz muss zuerst gespeichert werden damit Patienten hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("FEHLER" + "\n" + "Der Einsatz muss zuerst gespeichert werden damit Patienten hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			else
 			{

@@ -15,13 +15,13 @@ namespace ObroTia
         {
             if (tbxID.Text == "" || tbxID.Text == "0")
             {
-                MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (tbxID.Text == "[neu]")
             {
                 MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit eine Geoinformation hinzugefügt werden kann. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".",
-                    "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 

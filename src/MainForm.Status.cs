@@ -58,7 +58,7 @@ namespace ObroTia
                 // status changes.
                 if (selectedEM.status != 1 && selectedEM.status != 2 && selectedEM.status != 6 && selectedEM.status != 0 && selectedEM.status != 8)
                 {
-                    DialogResult DG = MessageBox.Show("Das Einsatzmittel ist aktuell einem Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem Einsatz entlassen?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    DialogResult DG = MessageBox.Show("Das Einsatzmittel ist aktuell einem Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem Einsatz entlassen?", "ObroTia " + SANobjects.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (DG == DialogResult.No) return;
                 }
 
@@ -119,7 +119,7 @@ namespace ObroTia
                 // before the unit changes to status 2.
                 if (selectedEM.status != 1 && selectedEM.status != 2 && selectedEM.status != 6 && selectedEM.status != 0 && selectedEM.status != 8)
                 {
-                    DialogResult DG = MessageBox.Show("Das Einsatzmittel ist aktuell einem Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem Einsatz entlassen?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    DialogResult DG = MessageBox.Show("Das Einsatzmittel ist aktuell einem Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem Einsatz entlassen?", "ObroTia " + SANobjects.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (DG == DialogResult.No) return;
                 }
 
@@ -439,12 +439,12 @@ namespace ObroTia
                 // warning about leaving its incident.
                 if (selectedEM.status != 1 && selectedEM.status != 2 && selectedEM.status != 0)
                 {
-                    DialogResult DG = MessageBox.Show("Das Einsatzmittel ist aktuell einem Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem anderen Einsatz entlassen und außer Dienst setzen?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    DialogResult DG = MessageBox.Show("Das Einsatzmittel ist aktuell einem Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem anderen Einsatz entlassen und außer Dienst setzen?", "ObroTia " + SANobjects.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (DG == DialogResult.No) return;
                 }
                 else
                 {
-                    DialogResult DG = MessageBox.Show("Wollen Sie das Einsatzmittel außer Dienst setzen?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    DialogResult DG = MessageBox.Show("Wollen Sie das Einsatzmittel außer Dienst setzen?", "ObroTia " + SANobjects.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (DG == DialogResult.No) return;
                 }
                 DateTime Now = DateTime.Now;
@@ -491,7 +491,7 @@ namespace ObroTia
 
             if (Tid != -1)
             {
-                DialogResult DG = MessageBox.Show("NOTFALLMELDUNG\n\nSind Sie sicher, dass sie eine Notfallmeldung auslösen wollen?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Stop);
+                DialogResult DG = MessageBox.Show("NOTFALLMELDUNG\n\nSind Sie sicher, dass sie eine Notfallmeldung auslösen wollen?", "ObroTia " + SANobjects.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Stop);
                 if (DG == DialogResult.No) return;
 
                 string cmsg;
@@ -519,8 +519,8 @@ namespace ObroTia
 
             // "" and "0" mean that no incident is loaded. "[neu]" marks an incident that has not
             // been saved yet, and the server has no id for it.
-            if (tbxID.Text == "" || tbxID.Text == "0") { MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
-            if (tbxID.Text == "[neu]") { MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Einsatzmittel hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (tbxID.Text == "" || tbxID.Text == "0") { MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (tbxID.Text == "[neu]") { MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Einsatzmittel hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
 
             string transfer = e.Data.GetData(DataFormats.Text).ToString();
             string[] transfer2 = transfer.Split('°');
@@ -530,7 +530,7 @@ namespace ObroTia
             // so the move has to be confirmed.
             if (transfer2[1] != "1" && transfer2[1] != "2" && transfer2[1] != "8") //FMS 1,2 und 8(abschnittsführer) ohne Abfrage
             {
-                DialogResult DG = MessageBox.Show("Das Einsatzmittel ist noch einem anderen Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem anderen Einsatz entlassen und zu diesem Disponieren?", "ObroTia 2.1.1", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                DialogResult DG = MessageBox.Show("Das Einsatzmittel ist noch einem anderen Einsatz zugeordnet.\n\nWollen Sie das Einsatzmittel aus dem anderen Einsatz entlassen und zu diesem Disponieren?", "ObroTia " + SANobjects.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (DG == DialogResult.No) return;
             }
 
@@ -565,8 +565,8 @@ namespace ObroTia
         /// </summary>
         private void btnEbekPat_Click(object sender, EventArgs e)
         {
-            if (tbxID.Text == "" || tbxID.Text == "0") { MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
-            if (tbxID.Text == "[neu]") { MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Patienten hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (tbxID.Text == "" || tbxID.Text == "0") { MessageBox.Show("Es ist kein Einsatz geöffnet bzw. kein neuer Einsatz angelegt.", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (tbxID.Text == "[neu]") { MessageBox.Show("FEHLER\nDer Einsatz muss zuerst gespeichert werden damit Patienten hinzugefügt werden können. Drücken Sie dazu einfach F12 oder auf \"Einsatz speichern\".", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
 
             EMzuweisenADD EMzuw = new EMzuweisenADD();
             EMzuw.lblName.Text = "BEKANNTER PATIENT";
@@ -778,7 +778,7 @@ namespace ObroTia
         /// </summary>
         private void btnMPatAdd_Click(object sender, EventArgs e)
         {
-            if (M_lbxMC.SelectedIndex == -1) { MessageBox.Show("Es ist kein MedicalCenter ausgewählt bzw. vorhanden.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (M_lbxMC.SelectedIndex == -1) { MessageBox.Show("Es ist kein MedicalCenter ausgewählt bzw. vorhanden.", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
 
             PatEdit.lblID.Text = "[neu]";
             PatEdit.tbxName.Text = "";
@@ -834,7 +834,7 @@ namespace ObroTia
         /// </summary>
         private void btnMbekPat_Click(object sender, EventArgs e)
         {
-            if (M_lbxMC.SelectedIndex == -1) { MessageBox.Show("Es ist kein MedicalCenter ausgewählt bzw. vorhanden.", "ObroTia 2.1.1", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            if (M_lbxMC.SelectedIndex == -1) { MessageBox.Show("Es ist kein MedicalCenter ausgewählt bzw. vorhanden.", "ObroTia " + SANobjects.Version, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
 
             PatList.ShowDialog();
 
